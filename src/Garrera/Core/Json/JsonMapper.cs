@@ -1,0 +1,24 @@
+using System;
+using System.Reflection;
+
+namespace Garrera.Core.Json
+{
+    internal enum Condition
+    {
+        InArray,
+        InObject,
+        NotAProperty,
+        Property,
+        Value
+    }
+
+    /// <summary>
+    /// IsField tells whether Info is a field or a property when reading or writing the member.
+    /// </summary>
+    internal struct PropertyMetadata
+    {
+        public MemberInfo Info;
+        public bool IsField;
+        public Type Type;
+    }
+}
