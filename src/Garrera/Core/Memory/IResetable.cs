@@ -1,0 +1,12 @@
+using UnityEngine.EventSystems;
+
+namespace Garrera.Core.Memory
+{
+    /// <summary>
+    /// A pooled object that returns to its pristine state when given back to the pool.
+    /// </summary>
+    public interface IResetable : IEventSystemHandler
+    {
+        void Reset();
+    }
+}
