@@ -304,11 +304,22 @@ namespace UnityEngine
         }
     }
 
+    public struct RaycastHit
+    {
+        public Transform transform { get; }
+    }
+
     public static class Physics
     {
         /// <summary>The stand-in has no colliders, so a ray never hits.</summary>
         public static bool Raycast(Ray ray, float maxDistance, int layerMask)
         {
+            return false;
+        }
+
+        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance, int layerMask)
+        {
+            hitInfo = default(RaycastHit);
             return false;
         }
     }
@@ -320,6 +331,13 @@ namespace UnityEngine
         public static Camera main
         {
             get { return FindObjectOfType<Camera>(); }
+        }
+
+        /// <summary>There is no renderer: a world point lands 100 pixels a unit from the screen's centre.</summary>
+        public Vector3 WorldToScreenPoint(Vector3 position)
+        {
+            var offset = position - transform.position;
+            return new Vector3(Screen.width / 2f + offset.x * 100f, Screen.height / 2f + offset.y * 100f, offset.z);
         }
     }
 

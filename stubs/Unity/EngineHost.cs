@@ -104,8 +104,23 @@ namespace UnityEngine
                 .FirstOrDefault(b => b.name == name && b.isActiveAndEnabled && b.interactable);
             if (button == null)
                 return false;
+            // The finger goes down and up over the button, then the button is clicked.
+            Lean.LeanTouch.Press(true);
             button.onClick.Invoke();
             return true;
+        }
+
+        /// <summary>A tap on the screen where no UI element is.</summary>
+        public static void Tap()
+        {
+            Lean.LeanTouch.Press(false);
+        }
+
+        /// <summary>Another scene loads: every object not kept by DontDestroyOnLoad is destroyed.</summary>
+        public static void UnloadScene()
+        {
+            foreach (var root in Roots.Where(r => !r.m_DontDestroyOnLoad))
+                Object.Destroy(root);
         }
 
         /// <summary>Destroys every object of the scene and forgets the prefabs, as between two runs.</summary>

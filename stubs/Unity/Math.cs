@@ -213,6 +213,11 @@ namespace UnityEngine
         }
     }
 
+    /// <summary>Named by the project's aliases only.</summary>
+    public static class Random
+    {
+    }
+
     public static class Mathf
     {
         public static float Clamp01(float value)

@@ -112,6 +112,7 @@ namespace UnityEngine
         public static ScriptableObject CreateInstance(Type type)
         {
             var obj = (ScriptableObject)Activator.CreateInstance(type, true);
+            Serialization.FillDefaults(obj);
             obj.name = type.Name;
             Messages.Send(obj, "Awake");
             Messages.Send(obj, "OnEnable");
@@ -225,6 +226,7 @@ namespace UnityEngine
                 return rt;
             }
             var c = (Component)Activator.CreateInstance(type, true);
+            Serialization.FillDefaults(c);
             c.m_GameObject = this;
             m_Components.Add(c);
             if (c is Behaviour b && activeInHierarchy)
@@ -591,6 +593,27 @@ namespace UnityEngine
         }
 
         public Vector2 sizeDelta { get; set; }
+    }
+
+    /// <summary>As the engine's serializer leaves them: serialized arrays, lists and strings are never null.</summary>
+    internal static class Serialization
+    {
+        internal static void FillDefaults(Object target)
+        {
+            for (var type = target.GetType(); type.Assembly != typeof(Object).Assembly; type = type.BaseType)
+                foreach (var f in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                {
+                    if (f.IsInitOnly || f.GetValue(target) != null || !(f.IsPublic || f.IsDefined(typeof(SerializeField))))
+                        continue;
+                    var t = f.FieldType;
+                    if (t == typeof(string))
+                        f.SetValue(target, "");
+                    else if (t.IsArray && t.GetElementType() != typeof(object) && !t.GetElementType().IsInterface)
+                        f.SetValue(target, Array.CreateInstance(t.GetElementType(), 0));
+                    else if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>))
+                        f.SetValue(target, Activator.CreateInstance(t));
+                }
+        }
     }
 
     /// <summary>Calls the engine messages (Awake, Start, Update, ...) by name, as the engine does.</summary>
