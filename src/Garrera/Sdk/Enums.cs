@@ -556,4 +556,117 @@ namespace Garrera.Sdk
         /// </summary>
         Error
     }
+
+    /// <summary>
+    /// Codes of the native events the wrappers handle; each takes the value of its completion
+    /// constant in Constants.cs.
+    /// </summary>
+    public enum SdkEventTypes : uint
+    {
+        NetworkConnect = 0x14B5,
+        NetworkConnectionStatusUpdated = 0x14B8,
+        AccountRequestAppFriends = 0x1388,
+        AccountRequestCurrent = 0x1389,
+        AccountRequestNonAppFriends = 0x138A,
+        MessagesRequestMessages = 0x1450,
+        MessagesSendMessage = 0x1451,
+        ServicePropertyMessageAvailable = 0x7D0,
+        ServicePropertyMessageInvalidated = 0x7D1
+    }
+
+    /// <summary>
+    /// Keys of the init parameters. The values are explicit because the native side numbers its
+    /// keys the same way.
+    /// </summary>
+    public enum ConfigKey
+    {
+        ServerUrl = 0,
+        GarreraAppId = 1,
+        FacebookAppId = 2,
+        ClientVersion = 3,
+        RatkoServerUrl = 4,
+        ServiceBuildVariation = 5,
+        ServiceWhitelistInstallid = 6,
+        ProfilePictureSizeHints = 7,
+        AppStoreProducts = 8,
+        GooglePlayPublicKey = 9,
+        AbTestNames = 10,
+        ScreenWidth = 11,
+        ScreenHeight = 12,
+        SslPemFilePath = 13
+    }
+
+    public enum MessagesType
+    {
+        AppMessage = 1,
+        AppLink = 2
+    }
+
+    /// <summary>
+    /// Disconnected = 0 is also the default value.
+    /// </summary>
+    public enum NetworkConnectionState
+    {
+        Disconnected = 0,
+        Connected = 1
+    }
+
+    public enum NetworkConnectResult
+    {
+        Success = 1,
+        Failed = 2
+    }
+
+    public enum Network
+    {
+        Kingdom = 1,
+        Facebook = 2
+    }
+
+    public enum NetworkCapability
+    {
+        Messages = 1
+    }
+
+    /// <summary>
+    /// Text logged below the level set with SetLogLevel is dropped.
+    /// </summary>
+    public enum LogLevel
+    {
+        Debug = 1,
+        Info,
+        Warning,
+        Error
+    }
+
+    public enum AccountRelationship
+    {
+        Unknown = 0,
+        Self = 1,
+        Friend = 2
+    }
+
+    public enum ServiceActionUiBehaviour
+    {
+        None = 0,
+        Close = 1
+    }
+
+    public enum ServiceMessageInvalidationReason
+    {
+        Reset = 1,
+        Removed = 2
+    }
+
+    public enum MultiplayerReconnectionState
+    {
+        Connected = 1,
+        Reconnecting = 2
+    }
+
+    public enum MultiplayerRemoteClientState
+    {
+        Connected = 1,
+        Disconnected = 2
+    }
 }

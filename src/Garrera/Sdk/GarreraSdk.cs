@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using Garrera.Sdk.Unity;
 
 namespace Garrera.Sdk {
 /// <summary>

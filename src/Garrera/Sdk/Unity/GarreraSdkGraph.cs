@@ -79,7 +79,7 @@ namespace Garrera.Sdk.Unity
                 throw new InvalidOperationException("Can't update user data unless connected");
             }
 
-            int requestId = GarreraSdk.AccountGetCurrent();
+            int requestId = GarreraSdk.AccountRequestCurrent();
             IPromise requestPromise = requestCurrentUserPromises.Create<VoidResult>(requestId);
             if (requestId == -1)
             {
@@ -155,8 +155,6 @@ namespace Garrera.Sdk.Unity
 
         public AccountData? GetCurrentUser()
         {
-            // The same native call serves as the request in RequestCurrentUser, and here its
-            // return is used as the user id.
             int userId = GarreraSdk.AccountGetCurrent();
             if (userId == -1)
             {

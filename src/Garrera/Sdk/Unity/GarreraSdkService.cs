@@ -33,11 +33,9 @@ namespace Garrera.Sdk.Unity
         {
             var amount = GarreraSdk.ServiceGetSubMessageCount(messageId);
             var messages = new List<ServiceMessage>((int)amount);
-            // Each pass fetches by the parent id rather than by index, so the list holds repeats
-            // of the same message.
             for (uint i = 0; i < amount; i++)
             {
-                var message = GarreraSdk.ServiceGetMessage(messageId);
+                var message = GarreraSdk.ServiceGetMessage(GarreraSdk.ServiceGetSubMessageByIndex(messageId, i));
                 if (message != null)
                 {
                     messages.Add(message.Value);

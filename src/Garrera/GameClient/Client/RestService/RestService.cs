@@ -1,0 +1,4 @@
+// Builder.6.cs imports this namespace; nothing in the project declares a type in it.
+namespace Garrera.GameClient.Client.RestService
+{
+}
