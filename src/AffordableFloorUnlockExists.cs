@@ -31,7 +31,6 @@ internal class AffordableFloorUnlockExists : Query
 			seconds = TimeExtensions.DateTimeHelper.SecondsSinceUnixTime(now, lastBuildPopupOpenDateTime);
         }
 
-        newStarLevel = ProgressionModel.Instance.currentHotelLevel;
         // All four must hold, including more than 300 seconds since the build popup last opened.
         if (requiredLevel <= currentLevel && 
             newStarLevel <= ProgressionModel.Instance.highestHotelStarRating &&

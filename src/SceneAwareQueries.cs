@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System;
 using TimeExtensions;
+using CollectionExtensions;
 
 /// <summary>
 /// Hint check: true when some available mill has no ready products, a free unlocked slot, and a

@@ -45,6 +45,10 @@ public class UnlockMillsPopup : UnlockPopupManager
 		{
 			configMill = GameConfig.Instance.mills_parallel;
 		}
+		else if (roomType == UnlockRoomManager.RoomType.VILLAGE_HOUSE)
+		{
+			configMill = GameConfig.Instance.mills_base;
+		}
 		else
 		{
 			return;

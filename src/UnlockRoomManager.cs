@@ -166,6 +166,9 @@ public class UnlockRoomManager : MonoBehaviour {
 		case RoomType.PARALLEL_MILL:
 			millsStaticData = GameConfig.Instance.mills_parallel;
 			break;
+		case RoomType.VILLAGE_HOUSE:
+			millsStaticData = GameConfig.Instance.mills_base;
+			break;
 		default:
 			Debug.LogWarning("Invalid room type = " + roomType);
 			break;
@@ -379,9 +382,8 @@ public class UnlockRoomManager : MonoBehaviour {
 		}
 		else if (unlockable) {
 
-			// timer is only assigned by SetTimer, so a non-guest room that is unlockable but has
-			// no timer throws here.
-			if(timer.isRunning) {
+			// An UNLOCKABLE room has no timer yet; StartUnlock sets it.
+			if(timer != null && timer.isRunning) {
 				unlockPopupManager.SetDescription(TextManager.Instance.GetText("popup-unlocking", TimeFormatter.GetMostSignificantValuesFromRawTime((int)totalTime)));
 			} else {
 				unlockPopupManager.SetDescription(TextManager.Instance.GetText("popup-unlock", TimeFormatter.GetMostSignificantValuesFromRawTime((int)totalTime), roomName));
@@ -559,6 +561,8 @@ public class UnlockRoomManager : MonoBehaviour {
 		OnRoomStateChanged += RoomStateChangeComplete;
 
 		TutorialEventHandler.Dispatch(TutorialEventHandler.TutorialEvent.ROOM_UNLOCK_STARTED);
+		// The timer starts before the state moves on, so the save made there holds its start.
+		SetTimer((uint)TimerManager.instance.GetNowTimeSpan().TotalSeconds, (uint)totalTime);
 		
 		// delayAnimation is true, so object visibility waits until the room view transition plays
 		// the animation.
@@ -746,6 +750,7 @@ public class UnlockRoomManager : MonoBehaviour {
 			}
 		}
 
+		Initialize(false);
 		UberDebug.LogChannel("UNLOCKROOM", "register = " + this.roomType + " - " + this.roomLocalId);
 	}
 
@@ -810,9 +815,17 @@ public class UnlockRoomManager : MonoBehaviour {
 		}
 
 		var persistantRooms = new UnlockRoomManagerDataCollection(orderedMills);
-		Persister.Load(UNLOCK_ROOM_MANAGER_FILE_NAME, persistantRooms);
+		PlayerDataManager.instance.Load(UNLOCK_ROOM_MANAGER_FILE_NAME, persistantRooms);
 
 		persistantRooms.UpdateManagers(orderedMills);
+
+		// Running unlocks get their timers back once every house is restored; one that elapsed
+		// meanwhile moves on.
+		foreach( KeyValuePair<string, UnlockRoomManagerData> saved in persistantRooms.proxies ) {
+			if( orderedIndex.ContainsKey( saved.Key ) && UnlockState.UNLOCKING.ToString() == saved.Value.currentState ) {
+				orderedIndex[ saved.Key ].SetTimer( saved.Value.startTime, (uint)saved.Value.totalDuration );
+			}
+		}
 
 		foreach( KeyValuePair<string, UnlockRoomManager> entry in orderedIndex ) {
 			if( UnlockState.NOT_UNLOCKABLE == entry.Value.currentState )

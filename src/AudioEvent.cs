@@ -1,0 +1,4 @@
+public enum AudioEvent
+{
+    SFX_UI_POPUP_ROOM_EXPAND
+}

@@ -1,0 +1,7 @@
+namespace Grand.Tracker
+{
+    public interface IGameTracker
+    {
+        void TrackNarrative(NarrativeTrackerType type, int chapter, int sceneId, int lineNo);
+    }
+}

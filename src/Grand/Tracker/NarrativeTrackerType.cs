@@ -1,0 +1,8 @@
+namespace Grand.Tracker
+{
+    public enum NarrativeTrackerType
+    {
+        TapOnDialogue,
+        TapOnDialogueAdvance
+    }
+}

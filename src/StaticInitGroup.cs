@@ -1,0 +1,7 @@
+/// <summary>
+/// When a [StaticInit] method runs; StaticInitializer runs the groups in this order.
+/// </summary>
+public enum StaticInitGroup
+{
+    SCENE_OBJECTS
+}
