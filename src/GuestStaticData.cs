@@ -7,7 +7,6 @@ using System.Linq;
 /// </summary>
 public class GuestStaticData
 {
-    public int id;
     public string nameKey;
     public int hotelLevel;
 

@@ -45,11 +45,6 @@ public class RoomVoxelController : MonoBehaviour
         m_Decos.Add(deco);
     }
 
-    public DecoVoxelController DecoAt(int x, int z)
-    {
-        return x >= 0 && z >= 0 && x < m_Voxels.GetLength(0) && z < m_Voxels.GetLength(1) ? m_Voxels[x, z] : null;
-    }
-
     public override string ToString()
     {
         return "Room " + m_Voxels.GetLength(0) + "x" + m_Voxels.GetLength(1) + " with " + m_Decos.Count + " decorations, seen by " + m_Camera.name;

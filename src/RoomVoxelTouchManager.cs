@@ -11,7 +11,7 @@ public class RoomVoxelTouchManager : MonoBehaviour
     private Camera m_Camera;
     private bool m_Handling;
 
-    public DecoVoxelController selected { get; private set; }
+    private DecoVoxelController m_Selected;
 
     /// <summary>
     /// Without a camera, the main camera is used.
@@ -35,8 +35,8 @@ public class RoomVoxelTouchManager : MonoBehaviour
         }
 
         RaycastHit hit;
-        selected = Physics.Raycast(finger.GetRay(m_Camera), out hit, float.PositiveInfinity, -1) ? hit.transform.GetComponentInParent<DecoVoxelController>() : null;
-        Debug.Log(null != selected ? "Selected " + selected.name + " in " + m_Room : "Nothing selected in " + m_Room);
+        m_Selected = Physics.Raycast(finger.GetRay(m_Camera), out hit, float.PositiveInfinity, -1) ? hit.transform.GetComponentInParent<DecoVoxelController>() : null;
+        Debug.Log(null != m_Selected ? "Selected " + m_Selected.name + " in " + m_Room : "Nothing selected in " + m_Room);
     }
 
     public void onFingerUp(LeanFinger finger)

@@ -46,13 +46,13 @@ public class TimerManager : MonoBehaviour
     {
         foreach (PersistentTimer timer in m_Timers.ToArray())
         {
-            if (timer.isRunning && timer.timeLeftSeconds <= 0)
-            {
-                timer.Complete();
-            }
-            if (!timer.isRunning && timer.timeLeftSeconds <= 0)
+            if (timer.timeLeftSeconds <= 0)
             {
                 m_Timers.Remove(timer);
+                if (timer.isRunning)
+                {
+                    timer.Complete();
+                }
             }
         }
     }

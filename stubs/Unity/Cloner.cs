@@ -47,14 +47,10 @@ namespace UnityEngine
         {
             var go = new GameObject(source.name);
             go.layer = source.layer;
-            go.tag = source.tag;
             // Built inactive so no script runs before the references are remapped.
             go.SetActive(false);
-            if (source.transform is RectTransform rt)
-            {
+            if (source.transform is RectTransform)
                 go.AddComponent<RectTransform>();
-                ((RectTransform)go.transform).sizeDelta = rt.sizeDelta;
-            }
             var t = go.transform;
             t.localPosition = source.transform.localPosition;
             t.localRotation = source.transform.localRotation;

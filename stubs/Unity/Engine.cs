@@ -42,11 +42,6 @@ namespace UnityEngine
             Write(LogType.Error, message?.ToString() ?? "Null", Environment.StackTrace);
         }
 
-        public static void LogFormat(string format, params object[] args)
-        {
-            Log(string.Format(format, args));
-        }
-
         public static void LogException(Exception exception)
         {
             Write(LogType.Exception, exception.GetType().Name + ": " + exception.Message, exception.StackTrace ?? "");
@@ -114,10 +109,6 @@ namespace UnityEngine
     {
         public static float time { get; internal set; }
         public static float deltaTime { get; internal set; }
-        public static float unscaledDeltaTime
-        {
-            get { return deltaTime; }
-        }
         public static float realtimeSinceStartup
         {
             get { return time; }
@@ -362,8 +353,6 @@ namespace UnityEngine
     public sealed class CanvasGroup : Behaviour
     {
         public float alpha { get; set; } = 1f;
-        public bool interactable { get; set; } = true;
-        public bool blocksRaycasts { get; set; } = true;
     }
 
     public struct Rect

@@ -13,26 +13,6 @@ namespace UnityEngine
             this.y = y;
         }
 
-        public static Vector2 zero
-        {
-            get { return new Vector2(0, 0); }
-        }
-
-        public static Vector2 operator +(Vector2 a, Vector2 b)
-        {
-            return new Vector2(a.x + b.x, a.y + b.y);
-        }
-
-        public static Vector2 operator -(Vector2 a, Vector2 b)
-        {
-            return new Vector2(a.x - b.x, a.y - b.y);
-        }
-
-        public static Vector2 operator *(Vector2 a, float d)
-        {
-            return new Vector2(a.x * d, a.y * d);
-        }
-
         public static implicit operator Vector3(Vector2 v)
         {
             return new Vector3(v.x, v.y, 0);
@@ -81,11 +61,6 @@ namespace UnityEngine
             return new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
         }
 
-        public static Vector3 operator -(Vector3 a)
-        {
-            return new Vector3(-a.x, -a.y, -a.z);
-        }
-
         public static Vector3 operator *(Vector3 a, float d)
         {
             return new Vector3(a.x * d, a.y * d, a.z * d);
@@ -94,11 +69,6 @@ namespace UnityEngine
         public static Vector3 operator *(float d, Vector3 a)
         {
             return a * d;
-        }
-
-        public static Vector3 operator /(Vector3 a, float d)
-        {
-            return new Vector3(a.x / d, a.y / d, a.z / d);
         }
 
         public static bool operator ==(Vector3 a, Vector3 b)
@@ -193,7 +163,6 @@ namespace UnityEngine
         }
 
         public static Color white { get { return new Color(1, 1, 1); } }
-        public static Color black { get { return new Color(0, 0, 0); } }
 
         public override string ToString()
         {
@@ -230,11 +199,6 @@ namespace UnityEngine
             return value < min ? min : value > max ? max : value;
         }
 
-        public static int Clamp(int value, int min, int max)
-        {
-            return value < min ? min : value > max ? max : value;
-        }
-
         public static float Floor(float f)
         {
             return (float)Math.Floor(f);
@@ -245,17 +209,7 @@ namespace UnityEngine
             return (int)Math.Floor(f);
         }
 
-        public static int CeilToInt(float f)
-        {
-            return (int)Math.Ceiling(f);
-        }
-
         public static int Max(int a, int b)
-        {
-            return Math.Max(a, b);
-        }
-
-        public static float Max(float a, float b)
         {
             return Math.Max(a, b);
         }
@@ -265,9 +219,5 @@ namespace UnityEngine
             return Math.Min(a, b);
         }
 
-        public static float Min(float a, float b)
-        {
-            return Math.Min(a, b);
-        }
     }
 }

@@ -158,8 +158,6 @@ namespace UnityEngine
 
         public int layer { get; set; }
 
-        public string tag { get; set; } = "Untagged";
-
         public bool activeSelf
         {
             get { return m_ActiveSelf; }
@@ -307,11 +305,6 @@ namespace UnityEngine
             get { return m_GameObject.transform; }
         }
 
-        public string tag
-        {
-            get { return m_GameObject.tag; }
-        }
-
         public new string name
         {
             get { return m_GameObject.name; }
@@ -321,16 +314,6 @@ namespace UnityEngine
         public T GetComponent<T>()
         {
             return m_GameObject.GetComponent<T>();
-        }
-
-        public Component GetComponent(Type type)
-        {
-            return m_GameObject.GetComponent(type);
-        }
-
-        public T[] GetComponents<T>()
-        {
-            return m_GameObject.GetComponents<T>();
         }
 
         public T GetComponentInChildren<T>(bool includeInactive = false)
@@ -466,11 +449,6 @@ namespace UnityEngine
         {
             m_Invokes.Clear();
         }
-
-        public bool IsInvoking(string methodName)
-        {
-            return m_Invokes.Any(i => i.Key == methodName);
-        }
     }
 
     public class Transform : Component, IEnumerable
@@ -505,16 +483,6 @@ namespace UnityEngine
         public Transform root
         {
             get { return m_Parent == null ? this : m_Parent.root; }
-        }
-
-        public int childCount
-        {
-            get { return m_Children.Count; }
-        }
-
-        public Transform GetChild(int index)
-        {
-            return m_Children[index];
         }
 
         public Transform Find(string n)
@@ -591,8 +559,6 @@ namespace UnityEngine
             get { return new Vector2(localPosition.x, localPosition.y); }
             set { localPosition = new Vector3(value.x, value.y, localPosition.z); }
         }
-
-        public Vector2 sizeDelta { get; set; }
     }
 
     /// <summary>As the engine's serializer leaves them: serialized arrays, lists and strings are never null.</summary>

@@ -119,7 +119,6 @@ public class QueryTests : EngineTest
         var room = GameObject.Find("Room").GetComponent<RoomVoxelController>();
         Assert.StartsWith("Room 8x8 with 3 decorations", room.ToString());
         Assert.Equal(new Vector3(3, 0, 2), GameObject.Find("Deco2").transform.localPosition);
-        Assert.Same(GameObject.Find("Deco1").GetComponent<DecoVoxelController>(), room.DecoAt(1, 0));
         EngineHost.Tap();
         Assert.Contains(Logs, l => l.StartsWith("Log: Nothing selected in Room 8x8"));
     }
