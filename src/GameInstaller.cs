@@ -20,5 +20,6 @@ public class GameInstaller : MonoInstaller
         Container.Bind<TextManager>().FromInstance(TextManager.Instance);
         Container.Bind<IGameTracker>().To<GameTracker>().AsSingle();
         Container.Bind<Production>().AsSingle();
+        Container.Bind<Blackboard>().AsSingle();
     }
 }

@@ -820,10 +820,13 @@ public class UnlockRoomManager : MonoBehaviour {
 		persistantRooms.UpdateManagers(orderedMills);
 
 		// Running unlocks get their timers back once every house is restored; one that elapsed
-		// meanwhile moves on.
+		// meanwhile moves on without saving, as in InitializeForMill.
 		foreach( KeyValuePair<string, UnlockRoomManagerData> saved in persistantRooms.proxies ) {
 			if( orderedIndex.ContainsKey( saved.Key ) && UnlockState.UNLOCKING.ToString() == saved.Value.currentState ) {
-				orderedIndex[ saved.Key ].SetTimer( saved.Value.startTime, (uint)saved.Value.totalDuration );
+				if( TimeUtils.GetSecondsLeft( saved.Value.startTime + (uint)saved.Value.totalDuration, TimerManager.instance.GetNowTimeSpan() ) > 0 )
+					orderedIndex[ saved.Key ].SetTimer( saved.Value.startTime, (uint)saved.Value.totalDuration );
+				else
+					orderedIndex[ saved.Key ].SetNextState( false, false, true );
 			}
 		}
 

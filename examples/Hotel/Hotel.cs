@@ -110,24 +110,9 @@ public static partial class Program
         room.gameObjectsVisibleState4 = new[] { Child(room.transform, "Open", false) };
     }
 
-    /// <summary>
-    /// What the rest of the game would do at start: load the village houses, then set the mills up
-    /// from the saved data read before anything saves. And the commands to enter and leave rooms,
-    /// save the rooms and read the wallet.
-    /// </summary>
+    /// <summary>The commands to enter and leave rooms, save the rooms and read the wallet.</summary>
     static void StartHotel()
     {
-        var saved = new UnlockRoomManagerDataCollection();
-        PlayerDataManager.instance.Load(UnlockRoomManager.UNLOCK_ROOM_MANAGER_FILE_NAME, saved);
-        UnlockRoomManager.Load();
-        foreach (var mill in UnityEngine.Object.FindObjectsOfType<MillController>().Select(m => m.GetComponent<UnlockRoomManager>()))
-        {
-            var category = mill.roomType == UnlockRoomManager.RoomType.SERIAL_MILL ? MillStaticData.Category.Serial : MillStaticData.Category.Parallel;
-            saved.proxies.TryGetValue(mill.roomType.ToString() + mill.roomLocalId, out var data);
-            var state = data == null ? UnlockRoomManager.UnlockState.NOT_UNLOCKABLE : Enum.Parse<UnlockRoomManager.UnlockState>(data.currentState);
-            mill.InitializeForMill(MillStaticData.Get(category, mill.roomLocalId), state, data?.placementSlotId ?? 0, data?.startTime ?? 0);
-        }
-
         Commands["enter"] = a => HotelTouchManager.Instance.TransitionRoomView(GameObject.Find(a[1]));
         Commands["leave"] = a => HotelTouchManager.Instance.TransitionHotelView();
         Commands["save"] = a => { UnlockRoomManager.Save(); Console.WriteLine("rooms saved"); };

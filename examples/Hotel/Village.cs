@@ -8,9 +8,6 @@ public static partial class Program
 {
     static GuestsUnlockedPopup s_GuestsPopup;
 
-    /// <summary>The hint system's blackboard.</summary>
-    public static Blackboard Blackboard { get; private set; }
-
     static VillageManager BuildVillage(Transform scene, Transform ui, GameObject unlockPopup)
     {
         var view = EngineHost.Prefab("VillageView", BuildVillageView);
@@ -70,11 +67,9 @@ public static partial class Program
         Set(station, "m_PageTransitionController", book);
     }
 
-    /// <summary>What the rest of the game would do: set the village up, and show the guests popup on demand.</summary>
-    static Blackboard StartVillage()
+    /// <summary>A fact of the blackboard, and the guests popup on demand, as the rest of the game would show it.</summary>
+    static void StartVillage(Blackboard blackboard)
     {
-        var blackboard = Blackboard = new Blackboard();
-        UnityEngine.Object.FindObjectOfType<VillageManager>().Initialize(HotelTouchManager.Instance, blackboard);
         Commands["fact"] = a => Console.WriteLine(a[1] + " = " + (blackboard.FactExistsAsNumber(a[1]) ? blackboard.getFactAsNumber(a[1]).ToString("F0") : "none"));
         Commands["guests"] = a =>
         {
@@ -84,6 +79,5 @@ public static partial class Program
             popup.Initialize(null, HotelTouchManager.Instance);
             popup.StartAnimationSequence();
         };
-        return blackboard;
     }
 }

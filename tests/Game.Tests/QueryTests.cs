@@ -13,7 +13,7 @@ public class QueryTests : EngineTest
         SaveFrom(folder);
         change?.Invoke();
         StartGame();
-        m_Blackboard = Program.Blackboard;
+        m_Blackboard = UnityEngine.Object.FindObjectOfType<Zenject.SceneContext>().Container.Resolve<Blackboard>();
     }
 
     bool Ask(Query query)

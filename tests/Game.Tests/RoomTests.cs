@@ -144,28 +144,25 @@ public class RoomTests : EngineTest
     public void J03_RoomSaveAndLoad()
     {
         var start = Now() - 30;
+        // The village house's unlock ended while the game was closed.
         Hotel(3, 0, 0, "{ \"proxies\": {"
             + " \"SERIAL_MILL1\": { \"currentState\": \"UNLOCKING\", \"startTime\": " + start + " },"
             + " \"PARALLEL_MILL1\": { \"currentState\": \"UNLOCKING\", \"startTime\": 1000 },"
-            + " \"VILLAGE_HOUSE1\": { \"currentState\": \"UNLOCKING\", \"startTime\": 1000, \"totalDuration\": 60 } } }");
+            + " \"VILLAGE_HOUSE1\": { \"currentState\": \"UNLOCKING\", \"startTime\": 1000, \"totalDuration\": 60 },"
+            + " \"GUEST_ROOM1\": { \"currentState\": \"UNLOCKED\" }, \"GUEST_ROOM2\": { \"currentState\": \"UNLOCKED\" } } }");
         Assert.Equal(State.UNLOCKING, Room("Bakery").currentState);
         Assert.InRange(Room("Bakery").timer.timeLeftSeconds, 89, 90);
         Assert.Equal(State.READY_TO_UNLOCK, Room("Dairy").currentState);
+        Assert.Equal(State.READY_TO_UNLOCK, Room("Village").currentState);
+        Assert.Equal(2, Room("Village").unlockLevel);
 
-        // A village house registers itself; the static Load restores it from the same file.
-        var village = new GameObject("Village", typeof(UnlockRoomManager)).GetComponent<UnlockRoomManager>();
-        village.roomType = UnlockRoomManager.RoomType.VILLAGE_HOUSE;
-        village.roomLocalId = 1;
-        village.Register();
-        UnlockRoomManager.Load();
-        Assert.Equal(State.READY_TO_UNLOCK, village.currentState);
-        Assert.Equal(2, village.unlockLevel);
-
-        UnlockRoomManager.Save();
-        var saved = new UnlockRoomManagerDataCollection();
-        PlayerDataManager.instance.Load(UnlockRoomManager.UNLOCK_ROOM_MANAGER_FILE_NAME, saved);
-        Assert.Equal(start, saved.proxies["SERIAL_MILL1"].startTime);
-        Assert.Equal("READY_TO_UNLOCK", saved.proxies["VILLAGE_HOUSE1"].currentState);
+        // The next start finds the rooms as this one left them.
+        EngineHost.Reset();
+        StartGame();
+        Assert.Equal(State.UNLOCKING, Room("Bakery").currentState);
+        Assert.Equal(start, Room("Bakery").timer.startTimeSeconds);
+        Assert.Equal(State.READY_TO_UNLOCK, Room("Dairy").currentState);
+        Assert.Equal(State.READY_TO_UNLOCK, Room("Village").currentState);
     }
 
     [Fact]

@@ -15,7 +15,7 @@ public class VillageTests : EngineTest
         Save(UnlockRoomManager.UNLOCK_ROOM_MANAGER_FILE_NAME, "{ \"proxies\": { \"VILLAGE_HOUSE1\": { \"currentState\": \"" + villageState + "\" } } }");
         Save("Refinements", "{ \"contents\": {" + production + "} }");
         StartGame();
-        m_Blackboard = Program.Blackboard;
+        m_Blackboard = Object.FindObjectOfType<Zenject.SceneContext>().Container.Resolve<Blackboard>();
     }
 
     static string Product(int slot, uint secondsAgo)
