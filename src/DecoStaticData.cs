@@ -3,13 +3,12 @@ using Newtonsoft.Json;
 using UnityEngine;
 
 /// <summary>
-/// The decorations catalogue: each decoration's name and the voxels it covers on the floor.
+/// The decorations catalogue: the voxels each decoration covers on the floor.
 /// </summary>
 public class DecoStaticData
 {
     private static Dictionary<int, DecoStaticData> s_Catalogue = new Dictionary<int, DecoStaticData>();
 
-    public string nameKey;
     public int width = 1;
     public int depth = 1;
 

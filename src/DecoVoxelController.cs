@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
@@ -15,18 +14,15 @@ public class DecoVoxelController : MonoBehaviour
         public int z;
     }
 
-    private static readonly List<DecoVoxelController> s_Placed = new List<DecoVoxelController>();
-
     public Placement data;
 
     public DecoStaticData staticData { get; private set; }
 
     /// <summary>
-    /// Forgets the decorations of an earlier room.
+    /// Called before a room's decorations are placed; they keep no shared state.
     /// </summary>
     public static void StaticInit()
     {
-        s_Placed.Clear();
     }
 
     public void Initialize(Placement placement)
@@ -34,6 +30,5 @@ public class DecoVoxelController : MonoBehaviour
         data = placement;
         staticData = DecoStaticData.Get(placement.decoId);
         transform.localPosition = new Vector3(placement.x, 0, placement.z);
-        s_Placed.Add(this);
     }
 }

@@ -74,9 +74,6 @@ public class MillStaticData
     }
 
     /// <summary>
-    /// The category in the high byte and the local id below it, so the pair is one number.
-    /// </summary>
-    /// <summary>
     /// Adds every mill of every category.
     /// </summary>
     public static void GetAllNonAlloc(List<MillStaticData> result)
@@ -105,6 +102,9 @@ public class MillStaticData
         }
     }
 
+    /// <summary>
+    /// The category in the high byte and the local id below it, so the pair is one number.
+    /// </summary>
     public static uint MakeUniqueId(Category category, int localId)
     {
         return ((uint)category << 24) | (uint)localId;

@@ -1,10 +1,15 @@
 using System;
 using System.Collections.Generic;
+using UnityEngine;
 
 internal interface ScriptElement
 {
     event Action<bool> Completed;
-    void Run(StageManager stage);
+    /// <summary>
+    /// Stage is optional and defaults to null, so implementations must handle running without a
+    /// stage.
+    /// </summary>
+    void Run(StageManager stage = null);
 }
 
 internal class Dialogue : ScriptElement

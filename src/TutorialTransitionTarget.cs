@@ -10,9 +10,6 @@ public class TutorialTransitionTarget : MonoBehaviour
 
     public void AddAlias(string alias)
     {
-        if (!m_Aliases.Contains(alias))
-        {
-            m_Aliases.Add(alias);
-        }
+        m_Aliases.Add(alias);
     }
 }

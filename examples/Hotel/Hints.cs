@@ -56,7 +56,7 @@ public static partial class Program
         Set(sandbox, "m_RoomCamera", camera);
         Set(sandbox, "m_RoomController", room);
         Set(sandbox, "m_DecoTouchManager", touch);
-        Set(sandbox, "m_RoomComponents", new RoomPieceRefs { floor = Child(room.transform, "Floor").transform });
+        Set(sandbox, "m_RoomComponents", new RoomPieceRefs());
         scene.SetActive(true);
         Console.WriteLine("sandbox loaded: " + room);
     }

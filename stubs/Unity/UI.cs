@@ -20,11 +20,6 @@ namespace UnityEngine.Events
             m_Calls = Delegate.Combine(m_Calls, call);
         }
 
-        public void RemoveListener(UnityAction call)
-        {
-            m_Calls = Delegate.Remove(m_Calls, call);
-        }
-
         public void Invoke()
         {
             (m_Calls as UnityAction)?.Invoke();

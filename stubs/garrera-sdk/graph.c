@@ -1,7 +1,9 @@
 /* Stand-in for the native Garrera SDK's social graph and the servers behind it: sign-in (a local
- * account made from what was given), accounts and friends, credentials, graph messages and
- * Facebook permissions. A message sent to the signed-in account lands in its own inbox; anything
- * else that would go to a server is written to the log. */
+ * account made from what was given), accounts and friends, graph messages and Facebook
+ * permissions. The sign-in service's credential checks are plain answers: credentials are valid,
+ * e-mails are free, a password reminder is sent; nothing is stored. A message sent to the
+ * signed-in account lands in its own inbox; anything else that would go to a server is written to
+ * the log. */
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
@@ -23,8 +25,6 @@ static Account g_accounts[MAX_ACCOUNTS];
 static int g_account_count;
 static Account* g_current;
 static NetworkConnectionStatus g_status;
-static char *g_email, *g_password;
-static AccountCredentials g_credentials;
 static Message g_inbox[MAX_MESSAGES];
 static int g_message_count;
 static uint32_t g_last_message_id;
@@ -40,9 +40,6 @@ void graph_reset(void)
         free(g_inbox[i].type);
         free(g_inbox[i].data);
     }
-    free(g_email);
-    free(g_password);
-    g_email = g_password = NULL;
     g_account_count = g_message_count = g_permission_count = 0;
     g_current = NULL;
     g_status.connectionState = STATE_DISCONNECTED;
@@ -129,12 +126,9 @@ EXPORT int32_t ksdk_network_kingdom_login(const char* email, const char* passwor
 {
     if (!g_initialized)
         return -1;
+    (void)password;
     int ok = email && *email;
     if (ok) {
-        free(g_email);
-        free(g_password);
-        g_email = strdup(email);
-        g_password = dup(password);
         sent("kingdom login email=%s name=%s", email, str(name));
         sign_in(NETWORK_KINGDOM, ksdk_calculate_hash(email), avatarurl);
     }
@@ -262,36 +256,26 @@ EXPORT const char* ksdk_account_get_avatar_url(int32_t accountId, const char* si
     return a ? a->avatarUrl : NULL;
 }
 
-static int same(const char* a, const char* b)
-{
-    return a && b && strcmp(a, b) == 0;
-}
-
-/* AccountValidateCredentialsResult: Valid = 1, WrongEmailOrPassword = 2. */
+/* AccountValidateCredentialsResult: Valid = 1. */
 EXPORT int32_t ksdk_account_validate_credentials(const char* email, const char* password)
 {
-    if (!g_initialized)
-        return -1;
-    int valid = same(email, g_email) && same(password, g_password);
-    return request_done(EV_ACCOUNT_VALIDATE_CREDENTIALS_COMPLETED, valid ? 1 : 2);
+    (void)email;
+    (void)password;
+    return g_initialized ? request_done(EV_ACCOUNT_VALIDATE_CREDENTIALS_COMPLETED, 1) : -1;
 }
 
 EXPORT int32_t ksdk_account_kingdom_update_credentials(const char* email, const char* password)
 {
-    if (!connected() || !(email && *email))
+    (void)password;
+    if (!connected())
         return -1;
-    free(g_email);
-    free(g_password);
-    g_email = strdup(email);
-    g_password = dup(password);
-    sent("update credentials email=%s", email);
+    sent("update credentials email=%s", str(email));
     return request_done(EV_ACCOUNT_UPDATE_CREDENTIALS_COMPLETED, RESULT_SUCCESS);
 }
 
 EXPORT const AccountCredentials* ksdk_account_get_credentials(void)
 {
-    g_credentials.email = g_email;
-    return g_email ? &g_credentials : NULL;
+    return NULL;
 }
 
 /* AccountKingdomDataField: the password (5) is not written to the log. */
@@ -304,20 +288,17 @@ EXPORT int32_t ksdk_account_kingdom_set_data_fields(const AccountKingdomDataFiel
     return request_done(EV_ACCOUNT_SET_DATA_FIELDS_COMPLETED, RESULT_SUCCESS);
 }
 
-/* AccountKingdomRetrievePasswordResult: EmailSent = 1, UnknownEmail = 3. */
+/* AccountKingdomRetrievePasswordResult: EmailSent = 1. */
 EXPORT int32_t ksdk_account_kingdom_retrieve_password(const char* email)
 {
-    if (!g_initialized)
-        return -1;
-    return request_done(EV_ACCOUNT_RETRIEVE_PASSWORD_COMPLETED, same(email, g_email) ? 1 : 3);
+    (void)email;
+    return g_initialized ? request_done(EV_ACCOUNT_RETRIEVE_PASSWORD_COMPLETED, 1) : -1;
 }
 
-/* Success when no local account has the e-mail. */
 EXPORT int32_t ksdk_account_query_email_availability(const char* email)
 {
-    if (!g_initialized)
-        return -1;
-    return request_done(EV_ACCOUNT_QUERY_EMAIL_AVAILABILITY_COMPLETED, same(email, g_email) ? RESULT_ERROR : RESULT_SUCCESS);
+    (void)email;
+    return g_initialized ? request_done(EV_ACCOUNT_QUERY_EMAIL_AVAILABILITY_COMPLETED, RESULT_SUCCESS) : -1;
 }
 
 EXPORT int32_t ksdk_account_add_friend(int64_t coreUserId, int32_t medium, const char* details)

@@ -1,60 +1,33 @@
 /* Stand-in for the native Garrera SDK's store, gifting, multiplayer, push notifications,
  * avatars, live-ops and media reporting, and the servers behind them. The store answers unpaid:
- * no purchase ever succeeds. No gift or promo code is known, and no live-op runs. Multiplayer
- * keeps the local client's state; an invitation or message sent to the local user comes back to
- * it as an event. */
+ * no purchase ever succeeds. No gift or promo code is known, and no live-op runs. The multiplayer
+ * server is plain answers: connecting, joining, leaving and sending succeed, and nothing arrives. */
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
 #include "standin.h"
 
-/* MultiplayerClientState, MultiplayerClientStatusType, MultiplayerInvitationEventType,
- * GiftingClaimGiftResult, GiftingClaimPromoCodeResult, GiftingCheckClaimGiftAllowedResult */
+/* MultiplayerClientState, GiftingClaimGiftResult, GiftingClaimPromoCodeResult,
+ * GiftingCheckClaimGiftAllowedResult */
 enum { MP_DISCONNECTED = 1, MP_CONNECTED = 5, MP_JOINED = 7 };
-enum { STATUS_CONNECTED = 1, STATUS_DISCONNECTED = 2 };
-enum { INVITATION_RECEIVED = 1 };
 enum { CLAIM_INVALID_DEEPLINK = 7, PROMO_NOT_EXECUTED = 1, CLAIM_DENIED = 1 };
 
-typedef struct { int64_t roomId, sender, receiver; char* data; } Invitation;
-typedef struct { char* type; char* data; } MultiplayerMessage;
 typedef struct { char* hostname; int32_t port; } ConnectionInfo;
-typedef struct { uint32_t count; MultiplayerClientStatus* items; } ClientStatusList;
 
-/* Handles handed out in events: freed at the next init. */
-static void* g_handles[256];
-static int g_handle_count;
 static int32_t g_mp_state = MP_DISCONNECTED, g_mp_previous = MP_DISCONNECTED;
-static int64_t g_room_id;
 static int g_push_enabled;
 
-static void set_state(int32_t state)
+static int32_t set_state(int32_t state)
 {
     g_mp_previous = g_mp_state;
     g_mp_state = state;
+    return RESULT_SUCCESS;
 }
 
 void other_reset(void)
 {
-    for (int i = 0; i < g_handle_count; i++)
-        free(g_handles[i]);
-    g_handle_count = 0;
     g_mp_state = g_mp_previous = MP_DISCONNECTED;
-    g_room_id = 0;
     g_push_enabled = 0;
-}
-
-/* A block of memory the library keeps for the caller until the next init. */
-static void* kept(size_t size)
-{
-    if (g_handle_count == 256)
-        return NULL;
-    return g_handles[g_handle_count++] = calloc(1, size);
-}
-
-static void handle_event(uint32_t type, int32_t eventType, void* handle)
-{
-    MultiplayerHandleEvent event = { eventType, handle };
-    queue_event(type, &event, sizeof event);
 }
 
 /* Store */
@@ -153,7 +126,7 @@ EXPORT int32_t ksdk_gifting_game_driven_claim_ending_prepared(uint32_t claimId)
     return RESULT_ERROR;
 }
 
-/* Multiplayer: the local user is the signed-in account. */
+/* Multiplayer: the local user is the signed-in account, alone in any room. */
 
 EXPORT void ksdk_multiplayer_init(void)
 {
@@ -163,7 +136,6 @@ EXPORT void ksdk_multiplayer_init(void)
 EXPORT void ksdk_multiplayer_term(void)
 {
     set_state(MP_DISCONNECTED);
-    g_room_id = 0;
 }
 
 EXPORT void ksdk_multiplayer_update(void)
@@ -172,197 +144,144 @@ EXPORT void ksdk_multiplayer_update(void)
 
 EXPORT int32_t ksdk_multiplayer_connect(void)
 {
-    if (!g_initialized || current_core_user_id() == 0 || g_mp_state != MP_DISCONNECTED)
-        return RESULT_ERROR;
-    set_state(MP_CONNECTED);
-    return RESULT_SUCCESS;
+    return set_state(MP_CONNECTED);
 }
 
 EXPORT int32_t ksdk_multiplayer_disconnect(void)
 {
-    if (g_mp_state == MP_DISCONNECTED)
-        return RESULT_ERROR;
-    set_state(MP_DISCONNECTED);
-    g_room_id = 0;
-    return RESULT_SUCCESS;
-}
-
-static int32_t join(const char* discriminator)
-{
-    if (g_mp_state != MP_CONNECTED || !(discriminator && *discriminator))
-        return RESULT_ERROR;
-    g_room_id = ksdk_calculate_hash(discriminator);
-    set_state(MP_JOINED);
-    sent("join room %lld", (long long)g_room_id);
-    return RESULT_SUCCESS;
+    return set_state(MP_DISCONNECTED);
 }
 
 EXPORT int32_t ksdk_multiplayer_join_room(const MultiplayerRoomDiscriminator* roomDiscriminator)
 {
-    return join(roomDiscriminator->name);
+    (void)roomDiscriminator;
+    return set_state(MP_JOINED);
 }
 
 EXPORT int32_t ksdk_multiplayer_join_room_custom_discriminator(const char* roomDiscriminator, uint64_t roomDiscriminatorLen)
 {
-    char name[256];
-    snprintf(name, sizeof name, "%.*s", (int)(roomDiscriminatorLen < 255 ? roomDiscriminatorLen : 255), str(roomDiscriminator));
-    return join(name);
+    (void)roomDiscriminator;
+    (void)roomDiscriminatorLen;
+    return set_state(MP_JOINED);
 }
 
 EXPORT int32_t ksdk_multiplayer_leave_current_room(void)
 {
-    if (g_mp_state != MP_JOINED)
-        return RESULT_ERROR;
-    g_room_id = 0;
-    set_state(MP_CONNECTED);
-    return RESULT_SUCCESS;
+    return set_state(MP_CONNECTED);
 }
 
 EXPORT int32_t ksdk_multiplayer_send_invitation(const MultiplayerRoomDiscriminator* roomDiscriminator, const int64_t* userIds, uint32_t numUserIds, const char* data)
 {
-    if (g_mp_state < MP_CONNECTED || !(roomDiscriminator->name && *roomDiscriminator->name))
-        return RESULT_ERROR;
-    for (uint32_t i = 0; i < numUserIds; i++) {
-        sent("invitation to=%lld room=%s data=%s", (long long)userIds[i], roomDiscriminator->name, str(data));
-        Invitation* invitation = userIds[i] == current_core_user_id() ? kept(sizeof(Invitation)) : NULL;
-        if (invitation) {
-            invitation->roomId = ksdk_calculate_hash(roomDiscriminator->name);
-            invitation->sender = invitation->receiver = userIds[i];
-            invitation->data = kept(strlen(str(data)) + 1);
-            if (invitation->data)
-                strcpy(invitation->data, str(data));
-            handle_event(EV_MULTIPLAYER_INVITATION_UPDATED, INVITATION_RECEIVED, invitation);
-        }
-    }
+    (void)roomDiscriminator;
+    (void)userIds;
+    (void)numUserIds;
+    (void)data;
     return RESULT_SUCCESS;
 }
 
+/* No invitation or message ever arrives, so none is handed to these. */
 EXPORT void* ksdk_multiplayer_invitation_copy(void* invitation)
 {
-    if (!invitation)
-        return NULL;
-    Invitation* copy = malloc(sizeof(Invitation));
-    *copy = *(Invitation*)invitation;
-    copy->data = dup(copy->data);
-    return copy;
+    (void)invitation;
+    return NULL;
 }
 
 EXPORT void ksdk_multiplayer_invitation_free(void* invitation)
 {
-    if (invitation) {
-        free(((Invitation*)invitation)->data);
-        free(invitation);
-    }
+    (void)invitation;
 }
 
 EXPORT int64_t ksdk_multiplayer_invitation_get_room_id(void* invitation)
 {
-    return invitation ? ((Invitation*)invitation)->roomId : 0;
+    (void)invitation;
+    return 0;
 }
 
 EXPORT int64_t ksdk_multiplayer_invitation_get_sender(void* invitation)
 {
-    return invitation ? ((Invitation*)invitation)->sender : 0;
+    (void)invitation;
+    return 0;
 }
 
 EXPORT int64_t ksdk_multiplayer_invitation_get_receiver(void* invitation)
 {
-    return invitation ? ((Invitation*)invitation)->receiver : 0;
+    (void)invitation;
+    return 0;
 }
 
 EXPORT const char* ksdk_multiplayer_invitation_get_data(void* invitation)
 {
-    return invitation ? ((Invitation*)invitation)->data : NULL;
+    (void)invitation;
+    return NULL;
 }
 
-/* Accepting joins the invitation's room. */
 EXPORT int32_t ksdk_multiplayer_accept_invitation(void* invitation)
 {
-    if (!invitation || g_mp_state < MP_CONNECTED)
-        return RESULT_ERROR;
-    g_room_id = ((Invitation*)invitation)->roomId;
-    if (g_mp_state != MP_JOINED)
-        set_state(MP_JOINED);
-    return RESULT_SUCCESS;
+    (void)invitation;
+    return RESULT_ERROR;
 }
 
 EXPORT int32_t ksdk_multiplayer_reject_invitation(void* invitation)
 {
-    return invitation ? RESULT_SUCCESS : RESULT_ERROR;
-}
-
-/* Messages need a joined room; one addressed to the local user comes back to it. */
-static int32_t send_message(const char* kind, const char* type, const char* data, int64_t userId, int back)
-{
-    if (g_mp_state != MP_JOINED)
-        return RESULT_ERROR;
-    sent("multiplayer %s %lld type=%s data=%s", kind, (long long)userId, str(type), str(data));
-    MultiplayerMessage* message = back ? kept(sizeof(MultiplayerMessage)) : NULL;
-    if (message) {
-        message->type = kept(strlen(str(type)) + 1);
-        message->data = kept(strlen(str(data)) + 1);
-        if (message->type && message->data) {
-            strcpy(message->type, str(type));
-            strcpy(message->data, str(data));
-            handle_event(EV_MULTIPLAYER_MESSAGE_RECEIVED, 0, message);
-        }
-    }
-    return RESULT_SUCCESS;
+    (void)invitation;
+    return RESULT_ERROR;
 }
 
 EXPORT int32_t ksdk_multiplayer_send_message(const char* type, const char* data, int64_t userId, int32_t requireAck)
 {
+    (void)type;
+    (void)data;
+    (void)userId;
     (void)requireAck;
-    return send_message("message to user", type, data, userId, userId == current_core_user_id());
+    return RESULT_SUCCESS;
 }
 
 EXPORT int32_t ksdk_multiplayer_send_message_to_all(const char* type, const char* data, int32_t requireAck)
 {
-    (void)requireAck;
-    return send_message("message to all in room", type, data, g_room_id, 1);
+    return ksdk_multiplayer_send_message(type, data, 0, requireAck);
 }
 
 EXPORT int32_t ksdk_multiplayer_send_message_to_others(const char* type, const char* data, int32_t requireAck)
 {
-    (void)requireAck;
-    return send_message("message to others in room", type, data, g_room_id, 0);
+    return ksdk_multiplayer_send_message(type, data, 0, requireAck);
 }
 
 EXPORT int32_t ksdk_multiplayer_send_game_message(const char* type, const char* data, int32_t requireAck)
 {
-    (void)requireAck;
-    return send_message("game message in room", type, data, g_room_id, 0);
+    return ksdk_multiplayer_send_message(type, data, 0, requireAck);
 }
 
 EXPORT const char* ksdk_multiplayer_message_get_type(void* message)
 {
-    return message ? ((MultiplayerMessage*)message)->type : NULL;
+    (void)message;
+    return NULL;
 }
 
 EXPORT const char* ksdk_multiplayer_message_get_data(void* message)
 {
-    return message ? ((MultiplayerMessage*)message)->data : NULL;
+    (void)message;
+    return NULL;
 }
 
 EXPORT int64_t ksdk_multiplayer_get_user_id(void)
 {
-    return g_mp_state >= MP_CONNECTED ? current_core_user_id() : 0;
+    return current_core_user_id();
 }
 
 EXPORT int64_t ksdk_multiplayer_get_room_id(void)
 {
-    return g_room_id;
+    return 0;
 }
 
-/* In a room the local client is the only one. */
 EXPORT uint32_t ksdk_multiplayer_get_client_count(void)
 {
-    return g_mp_state == MP_JOINED ? 1 : 0;
+    return 0;
 }
 
 EXPORT int64_t ksdk_multiplayer_get_client_by_index(uint32_t index)
 {
-    return g_mp_state == MP_JOINED && index == 0 ? current_core_user_id() : 0;
+    (void)index;
+    return 0;
 }
 
 EXPORT uint32_t ksdk_multiplayer_get_last_round_trip_time(void)
@@ -418,37 +337,26 @@ EXPORT int32_t ksdk_multiplayer_connection_info_get_port(void* connectionInfo)
     return connectionInfo ? ((ConnectionInfo*)connectionInfo)->port : 0;
 }
 
-/* The answer comes as an event carrying a status list: the local user is connected. */
+/* No status list ever arrives. */
 EXPORT int32_t ksdk_multiplayer_get_client_statuses(const int64_t* userIds, uint32_t numUserIds)
 {
-    if (g_mp_state < MP_CONNECTED)
-        return RESULT_ERROR;
-    ClientStatusList* list = kept(sizeof(ClientStatusList));
-    MultiplayerClientStatus* items = kept(numUserIds * sizeof(MultiplayerClientStatus) + 1);
-    if (!list || !items)
-        return RESULT_ERROR;
-    list->count = numUserIds;
-    list->items = items;
-    for (uint32_t i = 0; i < numUserIds; i++) {
-        items[i].userId = userIds[i];
-        items[i].status = userIds[i] == current_core_user_id() ? STATUS_CONNECTED : STATUS_DISCONNECTED;
-    }
-    handle_event(EV_MULTIPLAYER_CLIENT_STATUS_UPDATED, 0, list);
+    (void)userIds;
+    (void)numUserIds;
     return RESULT_SUCCESS;
 }
 
 EXPORT uint32_t ksdk_multiplayer_client_status_list_get_size(void* clientStatusList)
 {
-    return clientStatusList ? ((ClientStatusList*)clientStatusList)->count : 0;
+    (void)clientStatusList;
+    return 0;
 }
 
 EXPORT int32_t ksdk_multiplayer_client_status_list_get_client_status(void* clientStatusList, uint32_t index, MultiplayerClientStatus* status)
 {
-    ClientStatusList* list = clientStatusList;
-    if (!list || index >= list->count)
-        return 0;
-    *status = list->items[index];
-    return 1;
+    (void)clientStatusList;
+    (void)index;
+    (void)status;
+    return 0;
 }
 
 /* The names of the C# enum members. */

@@ -46,9 +46,6 @@ enum { KEY_SERVER_URL = 0, KEY_APP_ID = 1, KEY_FACEBOOK_APP_ID = 2, KEY_CLIENT_V
 #define EV_SERVICE_PROPERTY_MESSAGE_AVAILABLE 0x7D0
 #define EV_SERVICE_PROPERTY_MESSAGE_INVALIDATED 0x7D1
 #define EV_GIFTING_CHECK_CLAIM_GIFT_ALLOWED_COMPLETED 0x963
-#define EV_MULTIPLAYER_MESSAGE_RECEIVED 1300004
-#define EV_MULTIPLAYER_CLIENT_STATUS_UPDATED 1300006
-#define EV_MULTIPLAYER_INVITATION_UPDATED 1300007
 
 typedef struct { int32_t key; const char* value; } InitParameter;
 typedef struct { const char* key; const char* value; } KeyValuePair;
@@ -77,7 +74,6 @@ typedef struct { int32_t requestId; int32_t result; const char* responseData; in
                  const char* jsonRpcErrorMessage; } JsonRpcInvokeCompleted;
 typedef struct { uint32_t messageId; const KeyValuePair* propertyArray; uint32_t propertyCount;
                  const ServiceAsset* assetArray; uint32_t assetCount; int32_t invalidationReason; } ServicePropertyMessage;
-typedef struct { int32_t eventType; void* handle; } MultiplayerHandleEvent;
 #pragma pack(pop)
 
 /* A list of owned key/value strings. */

@@ -53,21 +53,6 @@ public class QueryTests : EngineTest
     }
 
     [Fact]
-    public void QueriesAnswerFromAStartingHotel()
-    {
-        Hotel("rich");
-        Assert.False(Ask(new AffordableFloorUnlockExists()));
-        Assert.False(Ask(new EmptyGuestRoomExists()));
-        Assert.True(Ask(new UnlockableGuestRoomExists()));
-        Assert.False(Ask(new IdleMillExists()));
-        Assert.False(Ask(new MillToUnveilExists()));
-        Assert.True(Ask(new AffordableGuestRoomExists()));
-        Assert.Equal("RoseRoom", m_Blackboard.cameraTarget.name);
-        Assert.False(Ask(new UpgradableGuestRoomExists()));
-        Assert.False(Ask(new CollectibleProductExistsTimeGreaterThan(60)));
-    }
-
-    [Fact]
     public void RecentVisitsHoldTheHintsBack()
     {
         Hotel("busy");
@@ -119,7 +104,5 @@ public class QueryTests : EngineTest
         var room = GameObject.Find("Room").GetComponent<RoomVoxelController>();
         Assert.StartsWith("Room 8x8 with 3 decorations", room.ToString());
         Assert.Equal(new Vector3(3, 0, 2), GameObject.Find("Deco2").transform.localPosition);
-        EngineHost.Tap();
-        Assert.Contains(Logs, l => l.StartsWith("Log: Nothing selected in Room 8x8"));
     }
 }

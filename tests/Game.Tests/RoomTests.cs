@@ -80,9 +80,10 @@ public class RoomTests : EngineTest
         Hotel(3, 1500, 0);
         Enter("Bakery");
         EngineHost.Click("UnlockButton");
-        EngineHost.Advance(119f);
+        // The start is a whole second; the clock may be up to a second past it.
+        EngineHost.Advance(118f);
         Assert.Equal(State.UNLOCKING, Room("Bakery").currentState);
-        EngineHost.Advance(1f);
+        EngineHost.Advance(2f);
         Assert.Equal(State.READY_TO_UNLOCK, Room("Bakery").currentState);
     }
 

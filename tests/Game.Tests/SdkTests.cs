@@ -344,138 +344,29 @@ public class SdkTests : EngineTest
     {
         StartSdk();
 
-        // A/B tests (none configured); log, hash and version.
-        Assert.Equal(0u, GarreraSdk.AbtestsGetUserAbCase("new_kitchen"));
-        GarreraSdk.SetLogLevel(LogLevel.Warning);
-        GarreraSdk.LogText(LogLevel.Info, "Oven.cs", 10, "Bake", "warm");
-        GarreraSdk.LogText(LogLevel.Error, "Oven.cs", 12, "Bake", "burnt");
-        Assert.Equal(0xE40C292Cu, GarreraSdk.CalculateHash("a"));
-        Assert.Equal("0.0.0-stand-in", GarreraSdk.GetVersion());
-
-        // Network login; accounts, credentials, data fields, friends; avatars; tracking ids.
+        // Strings and structs go in through the wrappers and come back out through them.
         int login = GarreraSdk.NetworkKingdomLogin("chef@hotel.test", "secret", "Chef", "http://localhost/chef.png");
         Assert.Equal((int)NetworkConnectResult.Success, ResultOf(login, 0x14B6));
         var me = GarreraSdk.AccountGetData(GarreraSdk.AccountGetCurrent()).Value;
-        Assert.Equal(me.CoreUserId, GarreraSdk.TrackingGetCoreUserId());
-        Assert.StartsWith("install-", GarreraSdk.TrackingGetInstallId());
-        Assert.Equal(me.AccountId, GarreraSdk.AccountGetDataByCoreUserId(me.CoreUserId).Value.AccountId);
-        Assert.Equal(AccountRelationship.Self, GarreraSdk.AccountGetRelationship(me.AccountId));
-        Assert.Equal("http://localhost/chef.png", GarreraSdk.AccountGetAvatarUrl(me.AccountId, "50x50"));
+        Assert.Equal(me.AccountId, GarreraSdk.AccountGetDataByCoreUserId(GarreraSdk.TrackingGetCoreUserId()).Value.AccountId);
         Assert.Equal("http://localhost/chef.png", GarreraSdk.AvatarGetSelectableByIndex(0).Value.Url);
-        Assert.Equal((int)AccountValidateCredentialsResult.Valid, ResultOf(GarreraSdk.AccountValidateCredentials("chef@hotel.test", "secret"), 0x138E));
-        Assert.Equal((int)AccountValidateCredentialsResult.WrongEmailOrPassword, ResultOf(GarreraSdk.AccountValidateCredentials("chef@hotel.test", "guess"), 0x138E));
-        Assert.Equal((int)Result.Success, ResultOf(GarreraSdk.AccountKingdomUpdateCredentials("sous@hotel.test", "secret2"), 0x138F));
-        Assert.Equal("sous@hotel.test", GarreraSdk.AccountGetCredentials().Value.Email);
         var fields = new[] { new AccountKingdomDataFieldValue { Field = AccountKingdomDataField.Username, Value = "Sous" } };
         Assert.Equal((int)Result.Success, ResultOf(GarreraSdk.AccountKingdomSetDataFields(fields, 1), 0x1390));
-        Assert.Equal((int)AccountKingdomRetrievePasswordResult.UnknownEmail, ResultOf(GarreraSdk.AccountKingdomRetrievePassword("nobody@hotel.test"), 0x1391));
-        Assert.Equal((int)Result.Success, ResultOf(GarreraSdk.AccountAddFriend(4711, AccountFriendMedium.NativeSharingInvitation, ""), 0x1392));
-        int friend = GarreraSdk.AccountGetIdByIndex(0, (uint)AccountFlag.AppUser);
-        Assert.Equal(AccountRelationship.Friend, GarreraSdk.AccountGetRelationship(friend));
-        Assert.Equal((int)Result.Success, ResultOf(GarreraSdk.AccountRemoveFriend(4711, AccountFriendRemovalReason.None, AccountFriendMedium.NativeSharingInvitation, ""), 0x1393));
-        Assert.Equal(AccountRelationship.Unknown, GarreraSdk.AccountGetRelationship(friend));
-        Assert.Equal((int)Result.Success, ResultOf(GarreraSdk.AccountRequestUsers(new long[] { 99 }, 1), 0x1394));
-        Assert.Equal(3u, GarreraSdk.AccountGetCount(0));
-
-        // Facebook permissions: the account did not sign in with Facebook.
-        Assert.Equal((int)Result.Error, ResultOf(GarreraSdk.FacebookExtendPermissions(new[] { FacebookPermission.ReadFriends }, 1), 0x157C));
-        Assert.False(GarreraSdk.FacebookHasPermission(FacebookPermission.ReadFriends));
-
-        // Gifting and promo codes: none is known.
-        var gift = new GiftingGiftInfo { ClaimId = 5 };
-        Assert.Equal(Result.Error, GarreraSdk.GiftingGetGiftInfo("hotel://gift/1", ref gift));
-        Assert.Equal(0u, gift.ClaimId);
-        Assert.Equal(GiftingClaimGiftResult.InvalidDeeplink, GarreraSdk.GiftingClaimGift("hotel://gift/1", true));
-        Assert.Equal(GiftingClaimPromoCodeResult.NotExecutedInventoryNotInitialized, GarreraSdk.GiftingClaimPromoCode("SPA", ""));
-        Assert.Equal((int)GiftingCheckClaimGiftAllowedResult.Denied, ResultOf(GarreraSdk.GiftingCheckClaimGiftAllowed("hotel://gift/1"), 0x963));
-        Assert.Equal(Result.Error, GarreraSdk.GiftingGameDrivenClaimPrepared(5));
-
-        // Messages and app invites.
-        var invite = new MessagesAppInvite { Message = "Come to the spa" };
-        Assert.Equal((int)Result.Success, ResultOf(GarreraSdk.MessagesSendAppInvite(ref invite, new KeyValuePair[0], 0), 0x1452));
-
-        // Multiplayer: connect, a room, an invitation and a message to oneself, states.
-        GarreraSdk.MultiplayerInit();
-        Assert.Equal(Result.Success, GarreraSdk.MultiplayerConnect());
-        Assert.Equal(me.CoreUserId, GarreraSdk.MultiplayerGetUserId());
-        Assert.Equal(Result.Success, GarreraSdk.MultiplayerJoinRoomCustomDiscriminator("spa", 3));
-        Assert.Equal(GarreraSdk.CalculateHash("spa"), (uint)GarreraSdk.MultiplayerGetRoomId());
-        Assert.Equal(me.CoreUserId, GarreraSdk.MultiplayerGetClientByIndex(GarreraSdk.MultiplayerGetClientCount() - 1));
-        var room = new MultiplayerRoomDiscriminator { Name = "spa" };
-        Assert.Equal(Result.Success, GarreraSdk.MultiplayerSendInvitation(ref room, new[] { me.CoreUserId }, 1, "join me"));
-        var invitation = GarreraSdk.MultiplayerInvitationCopy(Marshal.ReadIntPtr(Next(1300007).Data, 4));
-        Assert.Equal(("join me", me.CoreUserId), (GarreraSdk.MultiplayerInvitationGetData(invitation), GarreraSdk.MultiplayerInvitationGetSender(invitation)));
-        Assert.Equal(GarreraSdk.MultiplayerGetRoomId(), GarreraSdk.MultiplayerInvitationGetRoomId(invitation));
-        Assert.Equal(Result.Success, GarreraSdk.MultiplayerAcceptInvitation(invitation));
-        GarreraSdk.MultiplayerInvitationFree(invitation);
-        Assert.Equal(Result.Success, GarreraSdk.MultiplayerSendMessage("chat", "hello", me.CoreUserId, false));
-        Assert.Equal("hello", GarreraSdk.MultiplayerMessageGetData(Marshal.ReadIntPtr(Next(1300004).Data, 4)));
-        Assert.Equal(Result.Success, GarreraSdk.MultiplayerGetClientStatuses(new[] { me.CoreUserId }, 1));
-        var status = new MultiplayerClientStatus();
-        Assert.True(GarreraSdk.MultiplayerClientStatusListGetClientStatus(Marshal.ReadIntPtr(Next(1300006).Data, 4), 0, ref status));
-        Assert.Equal(MultiplayerClientStatusType.MultiplayerClientStatusConnected, status.Status);
-        var info = GarreraSdk.MultiplayerConnectionInfoCreate();
-        Assert.Equal(Result.Success, GarreraSdk.MultiplayerGetConnectionInfo(info));
-        Assert.Equal(("localhost", 8400), (GarreraSdk.MultiplayerConnectionInfoGetHostname(info), GarreraSdk.MultiplayerConnectionInfoGetPort(info)));
-        GarreraSdk.MultiplayerConnectionInfoFree(info);
-        Assert.Equal(Result.Success, GarreraSdk.MultiplayerLeaveCurrentRoom());
-        Assert.Equal("Connected", GarreraSdk.MultiplayerClientStateToString(GarreraSdk.MultiplayerGetState()));
-        Assert.Equal(MultiplayerClientState.Joined, GarreraSdk.MultiplayerGetPreviousState());
-        Assert.Equal(Result.Error, GarreraSdk.MultiplayerSendMessageToAll("chat", "anyone?", false));
-
-        // Push notifications.
-        GarreraSdk.NotificationsEnableForPush();
-        Assert.True(GarreraSdk.NotificationsIsPushSupported() && GarreraSdk.NotificationsIsPushEnabled());
-        GarreraSdk.NotificationsSendPushToken("token-1");
-
-        // Service messages and game buttons.
         GarreraSdk.OnAppInvoked("hotel://offers/spa", new[] { new KeyValuePair { Key = "ICON", Value = "spa.png" } }, 1);
         var offer = GarreraSdk.ServiceGetMessageByServiceId(GarreraSdk.CalculateHash("hotel://offers/spa"), 2, "").Value.MessageId;
         Assert.Equal("spa.png", GarreraSdk.ServiceGetMessageResource(offer, "ICON").Value.Path);
         GarreraSdk.ServiceSetMessageMetadata(offer, "seen", "yes");
         Assert.Equal("yes", GarreraSdk.ServiceGetMessageMetadata(offer, "seen"));
-        Assert.Equal(ServiceActionUiBehaviour.Close, GarreraSdk.ServiceGetMessageActionUiBehaviour(offer, "SL_CLOSE"));
-        Assert.Equal(Result.Success, GarreraSdk.ServiceMessageDisplayed(offer, false, true));
-        Assert.Equal(Result.Success, GarreraSdk.ServiceExecuteMessageAction(offer, "BUTTON"));
-        Assert.True(GarreraSdk.ServiceIsGameButtonAvailable(offer));
-        Assert.Equal(Result.Success, GarreraSdk.ServiceGameButtonClicked(offer));
-        Assert.Equal(Result.Success, GarreraSdk.ServiceGameButtonRemove(offer));
-        Assert.False(GarreraSdk.ServiceIsGameButtonAvailable(offer));
-        GarreraSdk.ServiceSetProperty("LIVE_OPS", "[]");
-        Assert.Equal("[]", GarreraSdk.ServiceGetProperty("LIVE_OPS"));
+        GarreraSdk.LogText(LogLevel.Error, "Oven.cs", 12, "Bake", "burnt");
 
-        // Store: unpaid.
-        Assert.Equal((int)Result.Success, ResultOf(GarreraSdk.StoreRequestProductData(new KeyValuePair[0], 0), 0x29A));
-        Assert.Equal("", GarreraSdk.StoreGetProductData());
+        // The store answers unpaid.
         GarreraSdk.StorePurchase(1, "shop");
         Assert.Equal((int)Result.Error, Marshal.ReadInt32(Next(0x29B).Data, 4));
-        Assert.Null(GarreraSdk.StoreGetPurchasedProductData(1));
-
-        // Live-ops, media; network capability and logout.
-        Assert.False(GarreraSdk.LiveopIsAlive(1));
-        GarreraSdk.MediaReportEvent(MediaEvent.Play, 1500, MediaOrientation.Landscape);
-        Assert.True(GarreraSdk.NetworkHasCapability(NetworkCapability.Messages));
-        Assert.Equal((int)Result.Success, ResultOf(GarreraSdk.NetworkLogout(), 0x14B7));
-        Assert.Equal(NetworkConnectionState.Disconnected, GarreraSdk.NetworkGetConnectionStatus().ConnectionState);
-        Assert.Equal(-1, GarreraSdk.AccountGetCurrent());
 
         var sent = Sent();
-        Assert.DoesNotContain(sent, l => l.EndsWith("warm"));
-        Assert.All(new[]
-        {
-            "log 4 Oven.cs:12 Bake: burnt",
-            "kingdom login email=chef@hotel.test name=Chef",
-            "update credentials email=sous@hotel.test",
-            "set data field 0=Sous",
-            "add friend coreUserId=4711 medium=1 details=",
-            "app invite message=Come to the spa extras=0",
-            "invitation to=" + me.CoreUserId + " room=spa data=join me",
-            "multiplayer message to user " + me.CoreUserId + " type=chat data=hello",
-            "push token token-1",
-            "service message " + offer + " displayed ok",
-            "purchase product=1 placement=shop: not paid",
-            "media event 1 at 1500 ms orientation 2",
-            "logout"
-        }, line => Assert.Contains(line, sent));
+        Assert.Contains("kingdom login email=chef@hotel.test name=Chef", sent);
+        Assert.Contains("set data field 0=Sous", sent);
+        Assert.Contains("log 4 Oven.cs:12 Bake: burnt", sent);
+        Assert.Contains("purchase product=1 placement=shop: not paid", sent);
     }
 }

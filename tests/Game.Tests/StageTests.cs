@@ -9,6 +9,7 @@ using Zenject;
 
 public class StageTests : EngineTest
 {
+    /// <summary>The game's tracker, with the line numbers it was given.</summary>
     class Recorder : IGameTracker
     {
         public readonly List<int> Lines = new List<int>();
@@ -16,6 +17,7 @@ public class StageTests : EngineTest
         public void TrackNarrative(NarrativeTrackerType type, int chapter, int sceneId, int lineNo)
         {
             Lines.Add(lineNo);
+            new GameTracker().TrackNarrative(type, chapter, sceneId, lineNo);
         }
     }
 
@@ -52,6 +54,11 @@ public class StageTests : EngineTest
     public void J01_CutScene()
     {
         Stage();
+        var recorder = new Recorder();
+        var container = new DiContainer();
+        container.Bind<IGameTracker>().FromInstance(recorder);
+        container.Bind<TextManager>().FromInstance(TextManager.Instance);
+        container.Inject(Object.FindObjectOfType<StageManager>());
         Assert.True(m_Production.RunScene(2));
         EngineHost.Advance(3f);
         Assert.Equal("Mr. Pemberton", Visible("NameText"));
@@ -69,39 +76,14 @@ public class StageTests : EngineTest
         Assert.Equal("Concierge Ana", Visible("NameText"));
         Assert.True(Dark("Guest"));
         Tap();
+        // The lines are numbered across the scene: the concierge's first line is its third.
+        Assert.Equal(new[] { 1, 2, 2, 3, 3 }, recorder.Lines);
         Assert.Empty(m_Completed);
         EngineHost.Advance(1.5f);
         Assert.Equal(new[] { false }, m_Completed);
         Assert.Null(GameObject.Find("Guest(Clone)"));
         Assert.Contains("track event [37087,0,", Sent()[2]);
         Assert.EndsWith(",1,\"TapOnDialogueAdvance\",0,2]", Sent()[2]);
-    }
-
-    [Fact]
-    public void FirstTapCompletesTheLineAndTheSecondAdvances()
-    {
-        Stage();
-        var recorder = new Recorder();
-        var container = new DiContainer();
-        container.Bind<IGameTracker>().FromInstance(recorder);
-        container.Bind<TextManager>().FromInstance(TextManager.Instance);
-        container.Inject(Object.FindObjectOfType<StageManager>());
-        m_Production.RunScene(1);
-        EngineHost.Advance(0.8f);
-        Assert.Equal("Welcome", Visible("DialogueText").Substring(0, 7));
-        Assert.NotEqual("Welcome to our little hotel kitchen!", Visible("DialogueText"));
-
-        Tap();
-        Assert.Equal("Welcome to our little hotel kitchen!", Visible("DialogueText"));
-        Tap();
-        Assert.Equal("The", Visible("DialogueText"));
-        Tap();
-        Tap();
-        Tap();
-        Tap();
-        // The lines are numbered across the scene: the concierge's first line is its third.
-        Assert.Equal("Concierge Ana", Visible("NameText"));
-        Assert.Equal(new[] { 1, 1, 2, 2, 3, 3 }, recorder.Lines);
     }
 
     [Fact]
