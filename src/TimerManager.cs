@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using TimeExtensions;
 using UnityEngine;
 
 /// <summary>
@@ -24,7 +25,7 @@ public class TimerManager : MonoBehaviour
         }
     }
 
-    private readonly double m_StartSeconds = (DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds - Time.realtimeSinceStartup;
+    private readonly double m_StartSeconds = DateTime.UtcNow.ToUnixTime() - Time.realtimeSinceStartup;
     private readonly List<PersistentTimer> m_Timers = new List<PersistentTimer>();
 
     /// <summary>

@@ -126,7 +126,7 @@ EXPORT int32_t ksdk_gifting_game_driven_claim_ending_prepared(uint32_t claimId)
     return RESULT_ERROR;
 }
 
-/* Multiplayer: the local user is the signed-in account, alone in any room. */
+/* Multiplayer: the local user is the signed-in account. */
 
 EXPORT void ksdk_multiplayer_init(void)
 {
