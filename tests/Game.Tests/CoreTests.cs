@@ -144,7 +144,7 @@ public class CoreTests : EngineTest
 
     static Pool MakePool(int capacity, bool growth)
     {
-        var prefab = EngineHost.Prefab("Item", go => go.AddComponent<Resetable>());
+        var prefab = EngineHost.Prefab("Item", go => new GameObject("Part", typeof(Resetable)).transform.SetParent(go.transform));
         var host = new GameObject("pool");
         host.SetActive(false);
         var pool = host.AddComponent<Pool>();
@@ -165,8 +165,12 @@ public class CoreTests : EngineTest
         Assert.NotSame(a, b);
         Assert.True(a.activeSelf);
         Assert.Null(pool.Get());
+        // The item is reset down its own hierarchy, not up through the tray that holds it.
+        var part = a.GetComponentInChildren<Resetable>();
+        var tray = new GameObject("tray").AddComponent<Resetable>();
+        a.transform.SetParent(tray.transform);
         pool.Return(a);
-        Assert.Equal(1, a.GetComponent<Resetable>().Resets);
+        Assert.Equal((1, 0), (part.Resets, tray.Resets));
         Assert.False(a.activeSelf);
         Assert.Same(a, pool.Get());
         pool.Return(new GameObject("stranger"));
@@ -237,6 +241,8 @@ public class CoreTests : EngineTest
         Assert.Equal(40f, path.ApproximateLength, 3);
         Assert.Equal(new Vector3(-10, 0, 0), path.PointOnPath(1f));
         Assert.Equal(new Vector3(-10, 0, 0), path.WeightedPointOnPathByDistance(40f));
+        // Three quarters along is halfway down the closing segment, heading back to the start.
+        Assert.True(path.TangentOnPath(0.75f).x < 0);
     }
 
     [Fact]

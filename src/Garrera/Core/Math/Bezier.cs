@@ -134,21 +134,22 @@ namespace Garrera.Core.Math
 
             t = Mathf.Clamp01(t);
 
-            // Splits t across points.Length - 1 segments. At t = 1 the index is clamped to the
-            // last pair with local t = 1.
-            float tx = t * (points.Length - 1);
+            // Splits t across the path's segments, as PointOnPath does. At t = 1 the index is
+            // clamped to the last segment with local t = 1; the modulo wraps a closed path's last
+            // segment back to point 0.
+            float tx = t * path.SegmentCount;
 
             int startPoint = Mathf.FloorToInt(tx);
             float newT = tx - Mathf.Floor(tx);
 
-            if (startPoint >= points.Length - 1)
+            if (startPoint >= path.SegmentCount)
             {
-                startPoint = points.Length - 2;
+                startPoint = path.SegmentCount - 1;
                 newT = 1.0f;
             }
 
             return Bezier.TangentOnCurve(points[startPoint],
-                points[startPoint + 1],
+                points[(startPoint + 1) % points.Length],
                 newT);
         }
 

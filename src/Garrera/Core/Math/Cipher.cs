@@ -78,11 +78,12 @@ namespace Garrera.Core.Math
             using (RijndaelManaged symmetricKey = new RijndaelManaged())
             {
                 symmetricKey.Mode = CipherMode.CBC;
-                ICryptoTransform decryptor = symmetricKey.CreateDecryptor(passPhraseFinalBytes, initVectorBytes);
+                using (ICryptoTransform decryptor = symmetricKey.CreateDecryptor(passPhraseFinalBytes, initVectorBytes))
+                {
+                    byte[] plainTextBytes = decryptor.TransformFinalBlock(cipherTextBytes, 0, cipherTextBytes.Length);
 
-                byte[] plainTextBytes = decryptor.TransformFinalBlock(cipherTextBytes, 0, cipherTextBytes.Length);
-
-                return Encoding.UTF8.GetString(plainTextBytes);
+                    return Encoding.UTF8.GetString(plainTextBytes);
+                }
             }
         }
     }

@@ -150,7 +150,8 @@ namespace Garrera.Core.Memory
                 {
                     if (executeReset)
                     {
-                        ExecuteEvents.ExecuteHierarchy<IResetable>(item, null, (obj, eventData) => obj.Reset());
+                        foreach (IResetable resetable in item.GetComponentsInChildren<IResetable>())
+                            resetable.Reset();
                     }
                     item.SetActive(false);
                     item.transform.SetParent(transform, false);
