@@ -454,7 +454,7 @@ namespace Garrera.GameClient
 			return JsonUtil.CreateEventJson(
 				260008,
 				new object[] { coreUserId, installId, levelId, modeId, gameStartClientTimeStampMillis, gameEndClientTimeStampMillis, targetMarker, markersAdded, gameEndReason, levelDefinitionId, livesLeft, initialMoves, movesLeft, helpReceivedExtraMoves, petsRescued, boostersUsed, chargeableBoostersCharged, chargeableBoostersUsed, chargeableBoostersPurchased, egpOffered, egpUsed, egpPurchased, egpExtraMoves, specialBlocksClicked, invalidClicks, appGotFocus, groupQuestKey, chargeableBoosterChargedOnLastMove, numMovesWithChargedBooster, petsTarget, petsTargetAllMarkers, numMovesWithNoPets, petsRescuedMovesUsed, numBombsShown, numColourPopsShown, numBlasterBlocksShown, numCloudOverlayBlocksShown, numIceOverlayBlocksShown, numEmptyIceBlocksShown, numPetCarriersShown, numWoodenBoxesShown },
-				new object[] { "int", "string", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "string", "bool", "int", "int", "string", "int", "string", "int", "int", "int", "int", "int", "int", "int", "int" }
+				new object[] { "int", "string", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "string", "int", "int", "int", "string", "int", "string", "int", "int", "int", "int", "int", "int", "int", "int" }
 			);
 		}
 
@@ -498,7 +498,7 @@ namespace Garrera.GameClient
 			return JsonUtil.CreateEventJson(
 				260012,
 				new object[] { coreUserId, installId, levelId, modeId, gameStartClientTimeStampMillis, gameEndClientTimeStampMillis, targetMarker, markersAdded, gameEndReason, levelDefinitionId, livesLeft, initialMoves, movesLeft, helpReceivedExtraMoves, petsRescued, boostersUsed, chargeableBoostersCharged, chargeableBoostersUsed, chargeableBoostersPurchased, egpOffered, egpUsed, egpPurchased, egpExtraMoves, specialBlocksClicked, invalidClicks, appGotFocus, groupQuestKey, chargeableBoosterChargedOnLastMove, numMovesWithChargedBooster, petsTarget, petsTargetAllMarkers, numMovesWithNoPets, petsRescuedMovesUsed, numBombsShown, numColourPopsShown, numBlasterBlocksShown, numCloudOverlayBlocksShown, numIceOverlayBlocksShown, numEmptyIceBlocksShown, numPetCarriersShown, numWoodenBoxesShown, createdBombs, createdLineBlasters, createdColorPops, mergedBombs, mergedCrossBlasters, mergedBombBlasters, mergedBombCrossBlasters, mergedColorPops, mergedBombPops, mergedBlasterPops, mergedSupers},
-				new object[] { "int", "string", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "string", "bool", "int", "int", "string", "int", "string", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int" }
+				new object[] { "int", "string", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "string", "int", "int", "int", "string", "int", "string", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int", "int" }
 			);
 		}
 
