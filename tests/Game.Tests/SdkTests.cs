@@ -155,9 +155,13 @@ public class SdkTests : EngineTest
     {
         // The configuration has no FacebookAppId, so the native connect answers -1.
         string error = null;
-        StartSdk().Sdk.Graph.Connect(Network.Facebook).Error += (c, m, d) => error = m;
+        var graph = StartSdk().Sdk.Graph;
+        graph.Connect(Network.Facebook).Error += (c, m, d) => error = m;
 
         Assert.Equal("Failed connecting to graph", error);
+        // Not connected, the native message calls answer -1 too.
+        Assert.True(graph.SendMessage(new MessagesOutgoing { Type = "gift" }, 1).HasError);
+        Assert.True(graph.RequestMessages().HasError);
     }
 
     [Fact]

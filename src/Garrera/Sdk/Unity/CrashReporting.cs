@@ -45,9 +45,14 @@ namespace Garrera.Sdk.Unity
 		void OnEnable()
 		{
 			Debug.Log("CrashReporting -> OnEnable()");
-			// Subscribes on enable; there is no matching unsubscribe here, so re-enabling adds the
+			// Subscribes on enable and unsubscribes on disable, so re-enabling does not add the
 			// handler again.
 			Application.logMessageReceived += HandleLog;
+		}
+
+		void OnDisable()
+		{
+			Application.logMessageReceived -= HandleLog;
 		}
 
 		private void HandleLog(string logString, string stackTrace, LogType type)

@@ -34,8 +34,7 @@ namespace Garrera.Sdk.Unity
       var result = GarreraSdk.TrackingTrackCustom(method, jsonParameters);
       if (result == Garrera.Sdk.Unity.Result.Error)
       {
-        // Concatenating the array prints its type name, not its contents.
-        UnityEngine.Debug.LogError("Plataforma returned error status trying to track the custom analytics method: " + method + " with parameters: " + parameters);
+        UnityEngine.Debug.LogError("Plataforma returned error status trying to track the custom analytics method: " + method + " with parameters: " + jsonParameters);
       }
     }
 

@@ -162,9 +162,8 @@ namespace Garrera.Sdk.Unity
             }
 
             var data = GarreraSdk.AccountGetData(userId);
-            // Value throws when the id is valid but no data is held for it.
-            var value = data.Value;
-            return value;
+            // Null when the id is valid but no data is held for it.
+            return data;
         }
         public MessagesIncoming[] GetMessages(MessagesType type)
         {
@@ -208,9 +207,12 @@ namespace Garrera.Sdk.Unity
         public Future<VoidResult> SendMessage(MessagesOutgoing message, params int[] userIds)
         {
             int requestId = GarreraSdk.MessagesSendMessage(ref message, userIds, Convert.ToUInt32(userIds.Length));
-            // Unlike the other requests, a -1 id is not rejected here, so the future stays pending
-            // until an event with that id arrives.
             IPromise promise = sendMessagePromises.Create<VoidResult>(requestId);
+            if (requestId == -1)
+            {
+                sendMessagePromises.Remove(requestId);
+                promise.Reject(0, "Failed sending message");
+            }
 
             return (Future<VoidResult>)promise.Future;
         }
@@ -219,6 +221,11 @@ namespace Garrera.Sdk.Unity
         {
             int requestId = GarreraSdk.MessagesRequestMessages();
             IPromise promise = requestMessagesPromises.Create<int>(requestId);
+            if (requestId == -1)
+            {
+                requestMessagesPromises.Remove(requestId);
+                promise.Reject(0, "Failed requesting messages");
+            }
             var future = (Future<int>)promise.Future;
             // Runs once the native count arrives; zero or negative counts dispatch nothing and
             // leave the listeners unnotified.

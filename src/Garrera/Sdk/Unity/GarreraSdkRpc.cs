@@ -39,7 +39,17 @@ namespace Garrera.Sdk.Unity
                 }
                 else
                 {
-                    result = JsonMapper.ToObject<T>(json);
+                    // A reply that does not convert to T rejects the call instead of throwing
+                    // into event processing.
+                    try
+                    {
+                        result = JsonMapper.ToObject<T>(json);
+                    }
+                    catch (Exception exception)
+                    {
+                        promise.Reject((int)RpcErrorCode.Error, exception.Message);
+                        return;
+                    }
                     promise.Resolve(result);
                 }
             };
