@@ -100,9 +100,10 @@ public class GuestsUnlockedPopup : MonoBehaviour
 	public void Close()
 	{
 		// Copied and cleared before invoking, so listeners run only once even if a listener calls
-		// Close again; a second Close finds the event null.
+		// Close again; a second Close finds the event null and tells no one.
 		var onClose = this.OnClose;
 		this.OnClose = null;
-		onClose.Invoke();
+		if (onClose != null)
+			onClose.Invoke();
 	}
 }

@@ -163,8 +163,9 @@ public class Production
     public void EndScene( bool skipped ) 
     {
         // Detaching here stops a later Completed from this scene from ending the scene again after
-        // it has been skipped.
-        m_CurrentCutScene.Completed -= CompleteScene;
+        // it has been skipped. With no scene running there is nothing to detach.
+        if ( m_CurrentCutScene != null )
+            m_CurrentCutScene.Completed -= CompleteScene;
         m_CurrentCutScene = null;
         m_StageManager.Clear( ()=>
         {

@@ -39,6 +39,11 @@ public class RoomVoxelSandboxManager : MonoBehaviour {
         Lean.LeanTouch.OnFingerUp += OnFingerUp;
     }
 
+    private void OnDestroy() {
+        Lean.LeanTouch.OnFingerDown -= OnFingerDown;
+        Lean.LeanTouch.OnFingerUp -= OnFingerUp;
+    }
+
     private void OnFingerDown(Lean.LeanFinger finger) {
         m_DecoTouchManager.onFingerDown(finger);
     }

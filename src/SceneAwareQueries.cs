@@ -227,8 +227,8 @@ class AffordableGuestRoomExists : Query
 }
 
 /// <summary>
-/// Checks unlocked guest rooms for an affordable upgrade, but any failing room ends the whole check
-/// with false rather than moving to the next room.
+/// Checks unlocked guest rooms for an affordable upgrade; a room that fails a check is passed over
+/// for the next.
 /// </summary>
 class UpgradableGuestRoomExists : Query
 {
@@ -241,7 +241,7 @@ class UpgradableGuestRoomExists : Query
     {
       var guestRoom = GuestRoom.RoomById(room.roomLocalId);
       if (!guestRoom.IsFull())
-        return false;  
+        continue;
 
       int currentLevel = guestRoom.level;
       int roomId = guestRoom.roomId;
@@ -251,19 +251,19 @@ class UpgradableGuestRoomExists : Query
         roomData.MaxLevel > currentLevel;
 
       if(!validLevel)
-        return false;
+        continue;
 
       var levelData = roomData.GetLevelData(currentLevel);
 
       int upgradeUnlockLevel = levelData.upgradeUnlockLevel;
       bool canUpgradeWithCurrentLevel = upgradeUnlockLevel <= ProgressionModel.Instance.currentLevel;
       if(!canUpgradeWithCurrentLevel)
-        return false;
+        continue;
 
       int unlockCost = levelData.upgradeCost;
 
       if (!Currency.Instance.CanAffordSoft1(unlockCost))
-        return false;
+        continue;
 
       string roomName = roomData.nameKey;
       blackboard.addFact("affordable_guest_room_upgrade_name", roomName);

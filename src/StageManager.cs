@@ -212,7 +212,11 @@ public class StageManager : MonoBehaviour
                 m_CurrentSpeaker.SetDarkened(true);
             }
 
-            actorController.SetDarkened(false);
+            // An actor whose figure could not be loaded speaks with no one lit.
+            if(actorController != null)
+            {
+                actorController.SetDarkened(false);
+            }
 
             m_CurrentSpeaker = actorController;
         }
@@ -223,8 +227,9 @@ public class StageManager : MonoBehaviour
         m_NameText.text = m_TextManager.GetText(m_CastNames[actor]);
 
         // The name bar sits on the left for stage spots 3 and below, and on the right otherwise.
-        // It follows the spot stored when the actor was placed, not where the tween is right now.
-        m_NameBar.anchoredPosition = (m_StagePositions[actorController] <= 3) ? m_NameBarLeftPosition.anchoredPosition : m_NameBarRightPosition.anchoredPosition;
+        // It follows the spot stored when the actor was placed, not where the tween is right now;
+        // an actor with no figure counts as not yet placed.
+        m_NameBar.anchoredPosition = (actorController == null || m_StagePositions[actorController] <= 3) ? m_NameBarLeftPosition.anchoredPosition : m_NameBarRightPosition.anchoredPosition;
 
         textPanel.SetActive(true);
         dialogueText.maxVisibleCharacters = 0;

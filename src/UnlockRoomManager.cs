@@ -100,13 +100,14 @@ public class UnlockRoomManager : MonoBehaviour {
     }
 
 	/// <summary>
-	/// Resets the static unlock event so handlers from a previous scene are not kept alive or
+	/// Resets the static unlock events so handlers from a previous scene are not kept alive or
 	/// invoked.
 	/// </summary>
 	[StaticClean]
 	public static void StaticClean()
 	{
 		UnlockRoomManager.OnRoomUnlocked = delegate(UnlockRoomManager obj) { };
+		UnlockRoomManager.OnRoomUnlockable = delegate(UnlockRoomManager obj) { };
 	}
 
 	[StaticInit(StaticInitGroup.SCENE_OBJECTS)]
@@ -314,8 +315,9 @@ public class UnlockRoomManager : MonoBehaviour {
 		}
 
 		// Guest rooms wait in a coroutine for their mesh, which StartCoroutine can only run on an
-		// active object. Inactive guest rooms and all other types update visibility immediately.
-		if (roomType == RoomType.GUEST_ROOM && gameObject.activeSelf)
+		// object active in the hierarchy. Other guest rooms and all other types update visibility
+		// immediately.
+		if (roomType == RoomType.GUEST_ROOM && gameObject.activeInHierarchy)
 		{
 			StartCoroutine(UnlockStateChange(state, oldState, performAnimations, delayAnimation));
 		}

@@ -78,15 +78,16 @@ public class QueryTests : EngineTest
     }
 
     [Fact]
-    public void UpgradableGuestRoomsStopAtTheFirstThatFails()
+    public void UpgradableGuestRoomsLookPastOneThatFails()
     {
-        // The Rose Room, registered first, has no guest; the full Blue Room is not looked at.
+        // The Rose Room, registered first, has no guest; the full Blue Room is upgradable.
         Hotel("busy", () =>
         {
             Save("GuestRoom1", "{ \"upgradeLevel\": 1, \"occupied\": false }");
             Save("GuestRoom2", "{ \"upgradeLevel\": 1, \"occupied\": true }");
         });
-        Assert.False(Ask(new UpgradableGuestRoomExists()));
+        Assert.True(Ask(new UpgradableGuestRoomExists()));
+        Assert.Equal("BlueRoom", m_Blackboard.cameraTarget.name);
     }
 
     [Fact]
@@ -104,5 +105,9 @@ public class QueryTests : EngineTest
         var room = GameObject.Find("Room").GetComponent<RoomVoxelController>();
         Assert.StartsWith("Room 8x8 with 3 decorations", room.ToString());
         Assert.Equal(new Vector3(3, 0, 2), GameObject.Find("Deco2").transform.localPosition);
+        // A second load replaces the first: a tap reaches only the new scene's touch manager.
+        Program.BuildSandbox();
+        EngineHost.Tap();
+        Assert.Single(Logs, l => l.Contains("Nothing selected"));
     }
 }

@@ -164,6 +164,12 @@ public class RoomTests : EngineTest
         Assert.Equal(start, Room("Bakery").timer.startTimeSeconds);
         Assert.Equal(State.READY_TO_UNLOCK, Room("Dairy").currentState);
         Assert.Equal(State.READY_TO_UNLOCK, Room("Village").currentState);
+
+        // A guest room under an inactive parent still shows its new state.
+        var rose = Room("RoseRoom");
+        rose.transform.parent.gameObject.SetActive(false);
+        rose.SetState(State.UNLOCKING, false);
+        Assert.True(rose.transform.Find("Construction").gameObject.activeSelf);
     }
 
     [Fact]

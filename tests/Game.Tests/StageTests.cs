@@ -97,13 +97,18 @@ public class StageTests : EngineTest
         Assert.Equal(new[] { true }, m_Completed);
         Assert.Null(GameObject.Find("TextPanel"));
         Assert.Null(GameObject.Find("Chef(Clone)"));
+        // Ending with no scene running still clears the stage and tells the listeners.
+        m_Production.EndScene(true);
+        EngineHost.Advance(1.5f);
+        Assert.Equal(new[] { true, true }, m_Completed);
     }
 
     [Fact]
     public void UnknownElementsAreDroppedAndUnknownScenesRefused()
     {
         Stage();
-        m_Production.Load("CutScenes/unknown", "CutScenes/cast");
+        // Its one speaker, the Ghost, has no figure to load: the line is shown without one.
+        m_Production.Load("CutScenes/unknown", "CutScenes/unknown-cast");
         Assert.Contains("Error: Unknown cut scene state type song", Logs);
         Assert.False(m_Production.RunScene(1));
         Assert.True(m_Production.RunScene(7));

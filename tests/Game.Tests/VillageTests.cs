@@ -161,6 +161,7 @@ public class VillageTests : EngineTest
         popup.Initialize(null, null);
         popup.StartAnimationSequence();
         Assert.True(closed);
+        popup.StartAnimationSequence();
         EngineHost.Advance(1f);
         Assert.All(popup.GetComponentsInChildren<GuestBookGuestWidget>(), c => Assert.True(c.gameObject.activeSelf));
     }
