@@ -10,7 +10,7 @@ namespace Garrera.Core.Future
         /// Shared instances already settled; calling Resolve or Reject on them throws.
         /// </summary>
         public static readonly Promise<T> Resolved = new Promise<T> { isResolved = true, resolvedResult = default(T) };
-        public static readonly Promise<T> Rejected = new Promise<T> { isRejected = true, errorCode = -1, errorMessage = "Pre-rejected error", errorData = null };
+        public static readonly Promise<T> Rejected = new Promise<T> { isRejected = true, errorCode = (int)ErrorCode.UnknownError, errorMessage = "Pre-rejected error", errorData = null };
 
         public Promise() : base()
         {}
@@ -69,7 +69,7 @@ namespace Garrera.Core.Future
             Resolve((T)result);
         }
 
-        public void Reject(int code = -1, string message = "", object data = null)
+        public void Reject(int code = (int)ErrorCode.UnknownError, string message = "", object data = null)
         {
 
             if (isRejected)
@@ -140,7 +140,7 @@ namespace Garrera.Core.Future
             PersistentCoroutine.Stop(coroutine);
         }
 
-        public void Reject(int code = -1, string message = "", object data = null)
+        public void Reject(int code = (int)ErrorCode.UnknownError, string message = "", object data = null)
         {
             if (timedOut)
             {
@@ -160,7 +160,7 @@ namespace Garrera.Core.Future
             if (!basePromise.HasResult)
             {
                 timedOut = true;
-                basePromise.Reject(-2, "Promise timed out after " + timeoutSeconds + "s");
+                basePromise.Reject((int)ErrorCode.Timeout, "Promise timed out after " + timeoutSeconds + "s");
             }
         }
     }
