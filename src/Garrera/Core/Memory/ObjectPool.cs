@@ -190,7 +190,7 @@ namespace Garrera.Core.Memory
         /// </summary>
         GameObject Allocate()
         {
-            var obj = Instantiate(Prefab) as GameObject;
+            var obj = Instantiate(Prefab);
             obj.SetActive(false);
             obj.transform.SetParent(transform, false);
             AllocatedCount++;
