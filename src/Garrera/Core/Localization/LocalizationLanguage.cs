@@ -15,8 +15,7 @@ namespace Garrera.Core.Localization
         {
             // The asset must sit in a Resources/Localization folder and be named exactly the enum
             // name, e.g. "de" or "zh_CN"; returns null otherwise.
-            LocalizationLanguage language = Resources.Load<LocalizationLanguage>( "Localization/" + code );
-            return language;
+            return Resources.Load<LocalizationLanguage>( "Localization/" + code );
         }
 
         [Serializable]
