@@ -91,7 +91,7 @@ public class Production
                 if (element.type == "dialog")
                 {
                     Dialogue dialogue = new Dialogue(element.actor, element.lines, dialogIndex);
-                    scriptElements.Add((ScriptElement)dialogue);
+                    scriptElements.Add(dialogue);
 
                     // The dialogue index runs on across all dialogue elements of one scene. For
                     // example, a first element with 3 lines is built with index 0 and the next
@@ -101,12 +101,12 @@ public class Production
                 else if (element.type == "movement")
                 {
                     MovementState state = new MovementState(element.moves);
-                    scriptElements.Add((ScriptElement)state);
+                    scriptElements.Add(state);
                 }
                 else if (element.type == "fx")
                 {
                     FXState state = new FXState(element.fxname);
-                    scriptElements.Add((ScriptElement)state);
+                    scriptElements.Add(state);
                 }
                 else
                 {

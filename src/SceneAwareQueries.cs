@@ -305,7 +305,7 @@ class CollectibleProductExistsTimeGreaterThan : Query
         
         if (diff.TotalSeconds > elapse)
         {
-          blackboard.addFact("collectible_hint_product_id", (double)item.Value.ProductId);
+          blackboard.addFact("collectible_hint_product_id", item.Value.ProductId);
           
           SlotQueueController[] mills = GameObject.FindObjectsOfType<SlotQueueController>();
           foreach (var mill in mills)

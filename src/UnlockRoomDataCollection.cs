@@ -49,8 +49,8 @@ public class UnlockRoomManagerData {
 		roomLocalId = target.roomLocalId;
 		roomType = target.roomType.ToString ();
 		// Times are truncated to whole seconds; with no timer both fields are stored as zero.
-		startTime = (uint)(target.timer == null ? 0 : (int)target.timer.startTimeSeconds);
-		totalDuration = (uint)(target.timer == null ? 0 : (int)target.timer.totalDurationSeconds);
+		startTime = target.timer == null ? 0 : target.timer.startTimeSeconds;
+		totalDuration = target.timer == null ? 0 : target.timer.totalDurationSeconds;
 		currentState = target.currentState.ToString();
 		placementSlotId = target.placementSlotId;
 	}

@@ -386,9 +386,9 @@ public class UnlockRoomManager : MonoBehaviour {
 
 			// An UNLOCKABLE room has no timer yet; StartUnlock sets it.
 			if(timer != null && timer.isRunning) {
-				unlockPopupManager.SetDescription(TextManager.Instance.GetText("popup-unlocking", TimeFormatter.GetMostSignificantValuesFromRawTime((int)totalTime)));
+				unlockPopupManager.SetDescription(TextManager.Instance.GetText("popup-unlocking", TimeFormatter.GetMostSignificantValuesFromRawTime(totalTime)));
 			} else {
-				unlockPopupManager.SetDescription(TextManager.Instance.GetText("popup-unlock", TimeFormatter.GetMostSignificantValuesFromRawTime((int)totalTime), roomName));
+				unlockPopupManager.SetDescription(TextManager.Instance.GetText("popup-unlock", TimeFormatter.GetMostSignificantValuesFromRawTime(totalTime), roomName));
 			}
 			// An UNLOCKABLE room is bought with soft currency. Later states show the premium
 			// speed-up cost from the timer.
@@ -867,8 +867,8 @@ public class UnlockRoomManager : MonoBehaviour {
 		proxy.roomLocalId = roomLocalId;
 		proxy.roomType = roomType.ToString();
 		// With no timer, zero start and duration are saved.
-		proxy.startTime = (uint)(timer == null ? 0 : timer.startTimeSeconds);
-		proxy.totalDuration = timer == null ? 0f : (float)timer.totalDurationSeconds;
+		proxy.startTime = timer == null ? 0 : timer.startTimeSeconds;
+		proxy.totalDuration = timer == null ? 0f : timer.totalDurationSeconds;
 		proxy.currentState = currentState.ToString();
     }
 }
