@@ -153,8 +153,7 @@ class AffordableMillUnlockExists : Query
 
   private bool HasUnlockedMill(MillStaticData data)
   {
-    var unlocked = ProgressionModel.Instance.LevelIsUnlocked(data.unlockLevel);
-    return unlocked; 
+    return ProgressionModel.Instance.LevelIsUnlocked(data.unlockLevel);
   }
 
   /// <summary>
@@ -298,8 +297,7 @@ class CollectibleProductExistsTimeGreaterThan : Query
         
         var currentTime = DateTime.UtcNow;
         double productReadyTime = blackboard.getFactAsNumber(item.Key + "_ready_time");
-        var pt = productReadyTime.FromUnixTime();
-        var diff = currentTime - pt;
+        var diff = currentTime - productReadyTime.FromUnixTime();
         
         Refinement refinement = item.Value;
         
