@@ -24,7 +24,7 @@ public class UnlockMillsPopup : UnlockPopupManager
 	public GameObject m_LockedGroup;
 	public GameObject m_UnlockingGroup;
 
-	private int m_CostSoftCurrency2 = Int32.MaxValue;
+	private int m_CostSoftCurrency1 = Int32.MaxValue;
 
 	public Sprite m_iconSoftCurrency = null;
 	public Sprite m_iconPremiumCurrency = null;
@@ -56,16 +56,16 @@ public class UnlockMillsPopup : UnlockPopupManager
 
 		// Reads "cost_soft_currency1" with 0 as the fallback; an unknown roomType returns earlier
 		// and keeps the Int32.MaxValue default, which no balance can afford.
-		m_CostSoftCurrency2 = configMill[roomId].GetAs<string, object, int>("cost_soft_currency1", 0);
+		m_CostSoftCurrency1 = configMill[roomId].GetAs<string, object, int>("cost_soft_currency1", 0);
 
 		TutorialEventHandler.Dispatch(TutorialEventHandler.TutorialEvent.UNLOCK_MILLS_POPUP_SHOWED);
 	}
 
 	public override bool TryUnlock(UnlockRoomManager unlockRoomManager)
 	{
-		if (Currency.Instance.CanAffordSoft1(m_CostSoftCurrency2))
+		if (Currency.Instance.CanAffordSoft1(m_CostSoftCurrency1))
 		{
-			Currency.Instance.DeductSoft1(m_CostSoftCurrency2, Currency.CoinSpendType.Unknown);
+			Currency.Instance.DeductSoft1(m_CostSoftCurrency1, Currency.CoinSpendType.Unknown);
 			unlockRoomManager.StartUnlock();
 			return true;
 		}
@@ -73,7 +73,7 @@ public class UnlockMillsPopup : UnlockPopupManager
 		{
 			// The shortfall is positive here because the soft-currency check failed, e.g. cost 500
 			// with 320 coins gives 180.
-			var extraAmountNeeded = m_CostSoftCurrency2 - Currency.Instance.SoftCurrency1;
+			var extraAmountNeeded = m_CostSoftCurrency1 - Currency.Instance.SoftCurrency1;
 
 			// Before the tutorial end level only the not-enough-coins text is shown; the buy
 			// window is never offered.
@@ -107,7 +107,7 @@ public class UnlockMillsPopup : UnlockPopupManager
 				{
 					// Deducts the coins the player already holds (cost minus shortfall, 320 in the
 					// example) so premium currency covers only the 180 that is missing.
-					Currency.Instance.DeductSoft1(m_CostSoftCurrency2 - extraAmountNeeded, Currency.CoinSpendType.Unknown);
+					Currency.Instance.DeductSoft1(m_CostSoftCurrency1 - extraAmountNeeded, Currency.CoinSpendType.Unknown);
 					Currency.Instance.DeductPremium(premiumCost, Currency.GemSpendType.Unknown);
 					PopUpController.Instance.DismissPopup();
 					unlockRoomManager.StartUnlock();
