@@ -1,4 +1,4 @@
-// Builder.6.cs imports this namespace; nothing in the project declares a type in it.
+// Builder.ShutupnAndMyling.cs imports this namespace; nothing in the project declares a type in it.
 namespace Garrera.GameClient.Client.RestService
 {
 }
