@@ -213,11 +213,9 @@ public static class GarreraSdk
         // correct for both 32-bit and 64-bit addresses.
         IntPtr i = new IntPtr(nextPtr.ToInt64() + 4);
         // ReadIntPtr reads a pointer-sized value: 4 bytes in a 32-bit process and 8 in a 64-bit
-        // one.
-        IntPtr d = Marshal.ReadIntPtr(i);
-        // Data keeps only the address. Nothing it points at is copied into managed memory, so
+        // one. Data keeps only the address. Nothing it points at is copied into managed memory, so
         // reading through it still reads native memory.
-        nextEvent.Data = new IntPtr(d.ToInt64());
+        nextEvent.Data = Marshal.ReadIntPtr(i);
         // The raw pointer is kept so that FreeEvent can pass the same block back to the library.
         nextEvent.EventPtr = nextPtr;
         return nextEvent;

@@ -161,9 +161,8 @@ namespace Garrera.Sdk.Unity
 				// Reads android.os.Build.VERSION.SDK_INT via JNI, so this only works on Android.
 				var buildVersionClass = AndroidJNI.FindClass("android/os/Build$VERSION");
 				var sdkIntFieldID = AndroidJNI.GetStaticFieldID(buildVersionClass, "SDK_INT", "I");
-				var sdkInt = AndroidJNI.GetStaticIntField(buildVersionClass, sdkIntFieldID);
 
-				return sdkInt;
+				return AndroidJNI.GetStaticIntField(buildVersionClass, sdkIntFieldID);
 			}
 		}
 

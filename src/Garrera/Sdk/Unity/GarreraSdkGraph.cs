@@ -161,9 +161,8 @@ namespace Garrera.Sdk.Unity
                 return null;
             }
 
-            var data = GarreraSdk.AccountGetData(userId);
             // Null when the id is valid but no data is held for it.
-            return data;
+            return GarreraSdk.AccountGetData(userId);
         }
         public MessagesIncoming[] GetMessages(MessagesType type)
         {

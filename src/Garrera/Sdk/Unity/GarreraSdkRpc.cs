@@ -65,10 +65,9 @@ namespace Garrera.Sdk.Unity
                 return;
             }
 
-            uint num = e.Type;
             // Only event type 0 carries RPC completions; all other types are left to the other
             // handlers.
-            if (num == 0u)
+            if (e.Type == 0u)
             {
                 var data = e.Data.As<EventJsonRpcInvokeCompleted>().Value;
                 IPromise promise = requestPromises.Pop(data.RequestId);

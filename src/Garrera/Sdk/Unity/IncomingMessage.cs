@@ -62,8 +62,7 @@ namespace Garrera.Sdk.Unity
     public AccountData GetSender()
     {
       int senderId = GarreraSdk.MessagesGetMessageSender(MessageId);
-      var sender = GarreraSdk.AccountGetData(senderId).Value;
-      return sender;
+      return GarreraSdk.AccountGetData(senderId).Value;
     }
 
     public string MessageType
