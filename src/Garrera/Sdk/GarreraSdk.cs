@@ -211,11 +211,11 @@ public static class GarreraSdk
         // The data pointer is read at byte offset 4, directly after the type field. An event at
         // 0x1000 has its data pointer read from 0x1004. Doing the sum through ToInt64 keeps it
         // correct for both 32-bit and 64-bit addresses.
-        IntPtr i = new IntPtr(nextPtr.ToInt64() + 4);
+        IntPtr dataField = new IntPtr(nextPtr.ToInt64() + 4);
         // ReadIntPtr reads a pointer-sized value: 4 bytes in a 32-bit process and 8 in a 64-bit
         // one. Data keeps only the address. Nothing it points at is copied into managed memory, so
         // reading through it still reads native memory.
-        nextEvent.Data = Marshal.ReadIntPtr(i);
+        nextEvent.Data = Marshal.ReadIntPtr(dataField);
         // The raw pointer is kept so that FreeEvent can pass the same block back to the library.
         nextEvent.EventPtr = nextPtr;
         return nextEvent;

@@ -18,7 +18,7 @@ namespace Garrera.Sdk.Unity
 
 		public string ClientVersion = "0.0.0";
 
-    public event Action<string> PostExceptionAction = (A_0) => {};
+    public event Action<string> PostExceptionAction = (logString) => {};
 
     /// <summary>
     /// Adds a separator only when the persistent data path lacks one, so the file name is never
@@ -136,7 +136,7 @@ namespace Garrera.Sdk.Unity
         crashReport
       );
 
-      future.Done += (A_1) => {
+      future.Done += (result) => {
         Debug.Log("Successfully submited a crash report.");
         // The file is removed only after the server confirms, so a failed upload leaves it for the
         // next Submit.
