@@ -563,15 +563,15 @@ namespace Garrera.Sdk
     /// </summary>
     public enum SdkEventTypes : uint
     {
-        NetworkConnect = 0x14B5,
-        NetworkConnectionStatusUpdated = 0x14B8,
-        AccountRequestAppFriends = 0x1388,
-        AccountRequestCurrent = 0x1389,
-        AccountRequestNonAppFriends = 0x138A,
-        MessagesRequestMessages = 0x1450,
-        MessagesSendMessage = 0x1451,
-        ServicePropertyMessageAvailable = 0x7D0,
-        ServicePropertyMessageInvalidated = 0x7D1
+        NetworkConnect = Constants.EventNetworkConnectCompleted,
+        NetworkConnectionStatusUpdated = Constants.EventNetworkConnectionStatusUpdated,
+        AccountRequestAppFriends = Constants.EventAccountRequestAppFriendsCompleted,
+        AccountRequestCurrent = Constants.EventAccountRequestCurrentCompleted,
+        AccountRequestNonAppFriends = Constants.EventAccountRequestNonAppFriendsCompleted,
+        MessagesRequestMessages = Constants.EventMessagesRequestMessagesCompleted,
+        MessagesSendMessage = Constants.EventMessagesSendMessageCompleted,
+        ServicePropertyMessageAvailable = Constants.EventServicePropertyMessageAvailable,
+        ServicePropertyMessageInvalidated = Constants.EventServicePropertyMessageInvalidated
     }
 
     /// <summary>

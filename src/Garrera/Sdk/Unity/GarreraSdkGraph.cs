@@ -352,7 +352,7 @@ namespace Garrera.Sdk.Unity
             }
 
             // Success is taken to be the enum value 1 for every result enum passed in.
-            if (Convert.ToInt32(result) == 1)
+            if (Convert.ToInt32(result) == (int)Result.Success)
             {
                 promise.Resolve(returnVal);
             }

@@ -67,7 +67,7 @@ namespace Garrera.Sdk.Unity
 
             // Only event type 0 carries RPC completions; all other types are left to the other
             // handlers.
-            if (e.Type == 0u)
+            if (e.Type == Constants.EventJsonRpcInvokeCompleted)
             {
                 var data = e.Data.As<EventJsonRpcInvokeCompleted>().Value;
                 IPromise promise = requestPromises.Pop(data.RequestId);
